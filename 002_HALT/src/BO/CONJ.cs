@@ -1,0 +1,41 @@
+namespace HALT.BO
+{
+    /// <summary>
+    /// Conjunctivitis signs on top of the ORL fields; each value is a byte, so 0 to 255.
+    /// </summary>
+    public class CONJ : ORL
+    {
+        #region Private Members
+        private byte _EYE01;
+        private byte _EYE03;
+        private byte _ORL03;
+        private byte _ORL08;
+        #endregion
+
+        #region Properties
+        public byte EYE01
+        {
+            get { return this._EYE01; }
+            set { this._EYE01 = value; }
+        }
+
+        public byte EYE03
+        {
+            get { return this._EYE03; }
+            set { this._EYE03 = value; }
+        }
+
+        public byte ORL03
+        {
+            get { return this._ORL03; }
+            set { this._ORL03 = value; }
+        }
+
+        public byte ORL08
+        {
+            get { return this._ORL08; }
+            set { this._ORL08 = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+
+using System.Windows.Forms;
+using System.Data.OleDb;
+using HALT.DA;
+
+namespace HALT.BO
+{
+    public class User
+    {
+
+        #region Constructor
+
+        /// <summary>
+        /// A matching pair sets exactly one flag, and no match sets neither. Both login and
+        /// password must match, compared ordinally and case-sensitively. A null argument matches
+        /// nothing.
+        /// </summary>
+        public User(string Login, string Password)
+        {
+            if (_LTCFLogin.Equals(Login) && _LTCFPassword.Equals(Password))
+            {
+
+                _UserIsLTCF = true;
+                _UserIsNC = false;
+            }
+            else if (_NCLogin.Equals(Login) && _NCPassword.Equals(Password))
+            {
+
+                _UserIsNC = true;
+                _UserIsLTCF = false;
+            }
+            else
+            {
+                _UserIsNC = false;
+                _UserIsLTCF = false;
+
+            }
+        }
+
+        #endregion
+
+        #region private fields
+
+        public const string _LTCFLogin = "LTCFUser";
+        public const string _NCLogin = "NCUser";
+
+        public const string _LTCFPassword = "<ltcf-password>";
+        public const string _NCPassword = "<nc-password>";
+
+
+        private bool _UserIsLTCF;
+        private bool _UserIsNC;
+
+        #endregion
+
+
+        #region Public Properties
+        public bool UserIsLTCF
+        {
+            get
+            {
+                return _UserIsLTCF;
+            }
+        }
+        public bool UserIsNC
+        {
+            get
+            {
+                return _UserIsNC;
+            }
+        }
+
+
+        #endregion
+
+
+        
+    }
+}

@@ -1,0 +1,9 @@
+namespace HALT.DA
+{
+    public class EI : ORL
+    {
+        public EI()
+        {
+        }
+    }
+}
