@@ -126,7 +126,7 @@ namespace HALT.BO
 				//++ return list of "BO.Country" class
 				ArrayList _return=new ArrayList();
 				//@ create Detail Collection "CountriesList" 
-				foreach(DA.Country row in countriesList)
+				foreach(BO.Country row in countriesList)
 				{
 					// The argument order is name first, then ISO code; the BO.Country constructor
 					// must keep that order.
@@ -138,6 +138,56 @@ namespace HALT.BO
 			{	//@ throw BO Exception
 				throw ex;
 			}
+		}
+		/// <summary>
+		/// Infection sites of the infection form, in the order of the resident form's infection
+		/// tabs. Built in code: no table holds them. The form turns on its free text for the
+		/// label "Other infection".
+		/// </summary>
+		public static ArrayList InfectionCodeCCollection()
+		{
+			ArrayList _return = new ArrayList();
+			_return.Add(new InfectionCode { DbValue = "UTI", UIValue = "Urinary tract infection" });
+			_return.Add(new InfectionCode { DbValue = "RTI", UIValue = "Respiratory tract infection" });
+			_return.Add(new InfectionCode { DbValue = "SI", UIValue = "Skin infection" });
+			_return.Add(new InfectionCode { DbValue = "GTI", UIValue = "Gastrointestinal tract infection" });
+			_return.Add(new InfectionCode { DbValue = "ORL", UIValue = "Eye, ear, nose and mouth infection" });
+			_return.Add(new InfectionCode { DbValue = "PBI", UIValue = "Bloodstream infection" });
+			_return.Add(new InfectionCode { DbValue = "UFE", UIValue = "Unexplained fever" });
+			_return.Add(new InfectionCode { DbValue = "OI", UIValue = "Other infection" });
+			return _return;
+		}
+		/// <summary>
+		/// Isolated microorganisms of the infection form: the same list as MicroorganismCollection.
+		/// </summary>
+		public static ArrayList ResultIsolateCollection()
+		{
+			return MicroorganismCollection();
+		}
+		/// <summary>
+		/// Antimicrobials tested for the specific resistances of the Mandatory microorganisms.
+		/// Built in code: no table holds them.
+		/// </summary>
+		public static ArrayList TestedAntibioticaListCollection()
+		{
+			ArrayList _return = new ArrayList();
+			_return.Add(new TestedAntibioticas { DbValue = "OXA", UIValue = "Oxacillin" });
+			_return.Add(new TestedAntibioticas { DbValue = "GLY", UIValue = "Glycopeptides" });
+			_return.Add(new TestedAntibioticas { DbValue = "C3G", UIValue = "Third-generation cephalosporins" });
+			_return.Add(new TestedAntibioticas { DbValue = "CAR", UIValue = "Carbapenems" });
+			return _return;
+		}
+		/// <summary>
+		/// Results of a tested antimicrobial. Built in code: no table holds them.
+		/// </summary>
+		public static ArrayList ResisitenceListCollection()
+		{
+			ArrayList _return = new ArrayList();
+			_return.Add(new Resistence { DbValue = "S", UIValue = "Susceptible" });
+			_return.Add(new Resistence { DbValue = "I", UIValue = "Intermediate" });
+			_return.Add(new Resistence { DbValue = "R", UIValue = "Resistant" });
+			_return.Add(new Resistence { DbValue = "U", UIValue = "Unknown" });
+			return _return;
 		}
 		#endregion
 	}

@@ -8,7 +8,7 @@ namespace HALT.BO
     /// point-prevalence study. Each answer is a short code that is passed through unchanged between
     /// this class and the data-access Institutional object.
     /// </summary>
-    public class Institutional
+    public partial class Institutional
     {
         #region Instance variable
         /// <summary>

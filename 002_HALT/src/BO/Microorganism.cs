@@ -21,6 +21,11 @@ namespace HALT.BO
         private int _ABRoute;
         private int _RES01;
 
+        private TestedAntibioticas _Antibiotic, _Antibiotic2;
+        private Resistence _Resistance, _Resistance2;
+        private TestedAntibioticas _DefaultAntibiotica1 = new TestedAntibioticas();
+        private TestedAntibioticas _DefaultAntibiotica2 = new TestedAntibioticas();
+
         public Microorganism(string code, string fullname)
         {
             MO01 = code;
@@ -109,6 +114,57 @@ namespace HALT.BO
         {
             get { return _RES01; }
             set { _RES01 = value; }
+        }
+        /// <summary>
+        /// The infection form's names for MO01 and FullName.
+        /// </summary>
+        public string DbValue
+        {
+            get { return MO01; }
+            set { MO01 = value; }
+        }
+        public string UIValue
+        {
+            get { return FullName; }
+            set { FullName = value; }
+        }
+        /// <summary>
+        /// Antibiotics tested against this organism on the infection form, and the resistance
+        /// found to each.
+        /// </summary>
+        public TestedAntibioticas Antibiotic
+        {
+            get { return _Antibiotic; }
+            set { _Antibiotic = value; }
+        }
+        public TestedAntibioticas Antibiotic2
+        {
+            get { return _Antibiotic2; }
+            set { _Antibiotic2 = value; }
+        }
+        public Resistence Resistance
+        {
+            get { return _Resistance; }
+            set { _Resistance = value; }
+        }
+        public Resistence Resistance2
+        {
+            get { return _Resistance2; }
+            set { _Resistance2 = value; }
+        }
+        /// <summary>
+        /// Antibiotics the infection form preselects for a Mandatory organism. They start empty
+        /// (DbValue null), never null, since the form reads their DbValue directly.
+        /// </summary>
+        public TestedAntibioticas DefaultAntibiotica1
+        {
+            get { return _DefaultAntibiotica1; }
+            set { _DefaultAntibiotica1 = value; }
+        }
+        public TestedAntibioticas DefaultAntibiotica2
+        {
+            get { return _DefaultAntibiotica2; }
+            set { _DefaultAntibiotica2 = value; }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using HALT.BO;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;

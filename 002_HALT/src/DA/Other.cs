@@ -1,4 +1,5 @@
 using System;
+using HALT.BO;
 using System.Data.OleDb;
 
 namespace HALT.DA

@@ -1,4 +1,5 @@
 using System;
+using HALT.BO;
 
 namespace HALT.DA
 {

@@ -1,4 +1,5 @@
 using System;
+using HALT.BO;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;

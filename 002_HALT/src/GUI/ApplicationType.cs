@@ -6,6 +6,7 @@ namespace HALT.GUI
     public enum ApplicationType
     {
         NH,
-        NC
+        NC,
+        LTCF
     }
 }

@@ -64,7 +64,7 @@ namespace HALT.GUI
         /// Set on a confirmed save and set to null on a discard. Callers test it for null to decide
         /// whether to attach the infection.
         /// </summary>
-        public BO.Infection BoInfection;
+        public BO.InfectionEpisode BoInfection;
         public Infection DeepCopyInfection;
         private Hashtable TraductionsControls = new Hashtable();
         private Hashtable Traductions;
@@ -132,13 +132,13 @@ namespace HALT.GUI
         #region Conversion To Bo
 
         /// <summary>
-        /// Copies the screen selections into a new BO.Infection, replacing any earlier one. The
+        /// Copies the screen selections into a new BO.InfectionEpisode, replacing any earlier one. The
         /// first organism is always added as element 0 of RefMicroOrganism. The second and third
         /// follow only when selected, so the list holds one to three entries.
         /// </summary>
         private void ConvertToBoInfection(Infection inf)
         {
-            BoInfection = new BO.Infection();
+            BoInfection = new BO.InfectionEpisode();
             BoInfection.RefmicroId = inf.refMIcroId;
 
             if (inf.cbInfectionCode.SelectedItem !=null)

@@ -115,18 +115,18 @@ namespace HALT.GUI
 
             // Checkbox items store 1 when checked and -1 otherwise. An unchecked box therefore
             // reads the same as an unanswered question, never as 0.
-            _Institutional.MC0601 = this.MC0601.Checked ? 1 : -1;
-            _Institutional.MC0602 = this.MC0602.Checked ? 1 : -1;
-            _Institutional.MC0603 = this.MC0603.Checked ? 1 : -1;
-            _Institutional.MC0604 = this.MC0604.Checked ? 1 : -1;
-            _Institutional.MC0605 = this.MC0605.Checked ? 1 : -1;
-            _Institutional.MC0606 = this.MC0606.Checked ? 1 : -1;
-            _Institutional.MC0607 = this.MC0607.Checked ? 1 : -1;
-            _Institutional.MC0608 = this.MC0608.Checked ? 1 : -1;
-            _Institutional.MC0609 = this.MC0609.Checked ? 1 : -1;
-            _Institutional.MC0610 = this.MC0610.Checked ? 1 : -1;
-            _Institutional.MC0611 = this.MC0611.Checked ? 1 : -1;
-            _Institutional.MC0612 = this.MC0612.Checked ? 1 : -1;
+            _Institutional.MC0601 = (short)(this.MC0601.Checked ? 1 : -1);
+            _Institutional.MC0602 = (short)(this.MC0602.Checked ? 1 : -1);
+            _Institutional.MC0603 = (short)(this.MC0603.Checked ? 1 : -1);
+            _Institutional.MC0604 = (short)(this.MC0604.Checked ? 1 : -1);
+            _Institutional.MC0605 = (short)(this.MC0605.Checked ? 1 : -1);
+            _Institutional.MC0606 = (short)(this.MC0606.Checked ? 1 : -1);
+            _Institutional.MC0607 = (short)(this.MC0607.Checked ? 1 : -1);
+            _Institutional.MC0608 = (short)(this.MC0608.Checked ? 1 : -1);
+            _Institutional.MC0609 = (short)(this.MC0609.Checked ? 1 : -1);
+            _Institutional.MC0610 = (short)(this.MC0610.Checked ? 1 : -1);
+            _Institutional.MC0611 = (short)(this.MC0611.Checked ? 1 : -1);
+            _Institutional.MC0612 = (short)(this.MC0612.Checked ? 1 : -1);
             if (this.MC07_1.Checked) { _Institutional.MC07 = 1; }
             else if (this.MC07_2.Checked) { _Institutional.MC07 = 0; }
             else { _Institutional.MC07 = -1; }
@@ -149,18 +149,18 @@ namespace HALT.GUI
             else if (this.ICP0202_3.Checked) { _Institutional.ICP0202 = 3; }
             else { _Institutional.ICP0202 = -1; }
 
-            _Institutional.ICP0701 = this.ICP0701.Checked ? 1 : -1;
-            _Institutional.ICP0702 = this.ICP0702.Checked ? 1 : -1;
-            _Institutional.ICP0703 = this.ICP0703.Checked ? 1 : -1;
-            _Institutional.ICP0704 = this.ICP0704.Checked ? 1 : -1;
-            _Institutional.ICP0705 = this.ICP0705.Checked ? 1 : -1;
-            _Institutional.ICP0706 = this.ICP0706.Checked ? 1 : -1;
-            _Institutional.ICP0707 = this.ICP0707.Checked ? 1 : -1;
-            _Institutional.ICP0708 = this.ICP0708.Checked ? 1 : -1;
-            _Institutional.ICP0709 = this.ICP0709.Checked ? 1 : -1;
-            _Institutional.ICP0710 = this.ICP0710.Checked ? 1 : -1;
-            _Institutional.ICP0711 = this.ICP0711.Checked ? 1 : -1;
-            _Institutional.ICP0712 = this.ICP0712.Checked ? 1 : -1;
+            _Institutional.ICP0701 = (short)(this.ICP0701.Checked ? 1 : -1);
+            _Institutional.ICP0702 = (short)(this.ICP0702.Checked ? 1 : -1);
+            _Institutional.ICP0703 = (short)(this.ICP0703.Checked ? 1 : -1);
+            _Institutional.ICP0704 = (short)(this.ICP0704.Checked ? 1 : -1);
+            _Institutional.ICP0705 = (short)(this.ICP0705.Checked ? 1 : -1);
+            _Institutional.ICP0706 = (short)(this.ICP0706.Checked ? 1 : -1);
+            _Institutional.ICP0707 = (short)(this.ICP0707.Checked ? 1 : -1);
+            _Institutional.ICP0708 = (short)(this.ICP0708.Checked ? 1 : -1);
+            _Institutional.ICP0709 = (short)(this.ICP0709.Checked ? 1 : -1);
+            _Institutional.ICP0710 = (short)(this.ICP0710.Checked ? 1 : -1);
+            _Institutional.ICP0711 = (short)(this.ICP0711.Checked ? 1 : -1);
+            _Institutional.ICP0712 = (short)(this.ICP0712.Checked ? 1 : -1);
 
             if (this.ICP08_1.Checked) { _Institutional.ICP08 = 1; }
             else if (this.ICP08_2.Checked) { _Institutional.ICP08 = 0; }
@@ -206,10 +206,10 @@ namespace HALT.GUI
             else if (this.ICP14_2.Checked) { _Institutional.ICP14 = 0; }
             else { _Institutional.ICP14 = -1; }
 
-            _Institutional.ICP1701 = this.ICP1701.Checked ? 1 : -1;
-            _Institutional.ICP1702 = this.ICP1702.Checked ? 1 : -1;
-            _Institutional.ICP1703 = this.ICP1703.Checked ? 1 : -1;
-            _Institutional.ICP1704 = this.ICP1704.Checked ? 1 : -1;
+            _Institutional.ICP1701 = (short)(this.ICP1701.Checked ? 1 : -1);
+            _Institutional.ICP1702 = (short)(this.ICP1702.Checked ? 1 : -1);
+            _Institutional.ICP1703 = (short)(this.ICP1703.Checked ? 1 : -1);
+            _Institutional.ICP1704 = (short)(this.ICP1704.Checked ? 1 : -1);
             if (this.ICP1801_1.Checked) { _Institutional.ICP1801 = 1; }
             else if (this.ICP1801_2.Checked) { _Institutional.ICP1801 = 0; }
             else { _Institutional.ICP1801 = -1; }
@@ -234,25 +234,25 @@ namespace HALT.GUI
             else if (this.ABP02_2.Checked) { _Institutional.ABP02 = 0; }
             else { _Institutional.ABP02 = -1; }
 
-            _Institutional.ABP0301 = this.ABP0301.Checked ? 1 : -1;
-            _Institutional.ABP0302 = this.ABP0302.Checked ? 1 : -1;
-            _Institutional.ABP0303 = this.ABP0303.Checked ? 1 : -1;
-            _Institutional.ABP0304 = this.ABP0304.Checked ? 1 : -1;
-            _Institutional.ABP0305 = this.ABP0305.Checked ? 1 : -1;
-            _Institutional.ABP0306 = this.ABP0306.Checked ? 1 : -1;
-            _Institutional.ABP0307 = this.ABP0307.Checked ? 1 : -1;
-            _Institutional.ABP0308 = this.ABP0308.Checked ? 1 : -1;
-            _Institutional.ABP0401 = this.ABP0401.Checked ? 1 : -1;
-            _Institutional.ABP0402 = this.ABP0402.Checked ? 1 : -1;
-            _Institutional.ABP0403 = this.ABP0403.Checked ? 1 : -1;
-            _Institutional.ABP0404 = this.ABP0404.Checked ? 1 : -1;
-            _Institutional.ABP0405 = this.ABP0405.Checked ? 1 : -1;
-            _Institutional.ABP0406 = this.ABP0406.Checked ? 1 : -1;
-            _Institutional.ABP0407 = this.ABP0407.Checked ? 1 : -1;
-            _Institutional.ABP0408 = this.ABP0408.Checked ? 1 : -1;
-            _Institutional.ABP0409 = this.ABP0409.Checked ? 1 : -1;
-            _Institutional.ABP0410 = this.ABP0410.Checked ? 1 : -1;
-            _Institutional.ABP0411 = this.ABP0411.Checked ? 1 : -1;
+            _Institutional.ABP0301 = (short)(this.ABP0301.Checked ? 1 : -1);
+            _Institutional.ABP0302 = (short)(this.ABP0302.Checked ? 1 : -1);
+            _Institutional.ABP0303 = (short)(this.ABP0303.Checked ? 1 : -1);
+            _Institutional.ABP0304 = (short)(this.ABP0304.Checked ? 1 : -1);
+            _Institutional.ABP0305 = (short)(this.ABP0305.Checked ? 1 : -1);
+            _Institutional.ABP0306 = (short)(this.ABP0306.Checked ? 1 : -1);
+            _Institutional.ABP0307 = (short)(this.ABP0307.Checked ? 1 : -1);
+            _Institutional.ABP0308 = (short)(this.ABP0308.Checked ? 1 : -1);
+            _Institutional.ABP0401 = (short)(this.ABP0401.Checked ? 1 : -1);
+            _Institutional.ABP0402 = (short)(this.ABP0402.Checked ? 1 : -1);
+            _Institutional.ABP0403 = (short)(this.ABP0403.Checked ? 1 : -1);
+            _Institutional.ABP0404 = (short)(this.ABP0404.Checked ? 1 : -1);
+            _Institutional.ABP0405 = (short)(this.ABP0405.Checked ? 1 : -1);
+            _Institutional.ABP0406 = (short)(this.ABP0406.Checked ? 1 : -1);
+            _Institutional.ABP0407 = (short)(this.ABP0407.Checked ? 1 : -1);
+            _Institutional.ABP0408 = (short)(this.ABP0408.Checked ? 1 : -1);
+            _Institutional.ABP0409 = (short)(this.ABP0409.Checked ? 1 : -1);
+            _Institutional.ABP0410 = (short)(this.ABP0410.Checked ? 1 : -1);
+            _Institutional.ABP0411 = (short)(this.ABP0411.Checked ? 1 : -1);
 
             if (this.ABP0501_1.Checked) { _Institutional.ABP0501 = 1; }
             else if (this.ABP0501_2.Checked) { _Institutional.ABP0501 = 0; }
@@ -281,9 +281,9 @@ namespace HALT.GUI
 
             // DC06 items follow the same checked-as-1, unchecked-as-(-1) coding as the other
             // checkbox lists.
-            _Institutional.DC0601 = this.DC0601.Checked ? 1 : -1;
-            _Institutional.DC0602 = this.DC0602.Checked ? 1 : -1;
-            _Institutional.DC0603 = this.DC0603.Checked ? 1 : -1;
+            _Institutional.DC0601 = (short)(this.DC0601.Checked ? 1 : -1);
+            _Institutional.DC0602 = (short)(this.DC0602.Checked ? 1 : -1);
+            _Institutional.DC0603 = (short)(this.DC0603.Checked ? 1 : -1);
             if (this.DC07_1.Checked) { _Institutional.DC07 = 1; }
             else if (this.DC07_2.Checked) { _Institutional.DC07 = 0; }
             else { _Institutional.DC07 = -1; }

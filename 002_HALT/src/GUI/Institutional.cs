@@ -5,9 +5,9 @@ namespace HALT.GUI
     public partial class Institutional : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Handlers receive the business object that holds the form's answers.
+        /// Handlers receive plain event arguments; the form's answers are not passed along.
         /// </summary>
-        public delegate void InstitutionalEventHandler(object sender, BO.Institutional institutional);
+        public delegate void InstitutionalEventHandler(object sender, System.EventArgs e);
 
         /// <summary>
         /// Stays null until a handler is attached, so raising it needs a null check.

@@ -21,7 +21,7 @@ namespace HALT.GUI
             InitialiseDataGrid();
             Residentlist = Factory.ResidentCollection(NursingHome);
             dataGridView1.Rows.Clear();
-            foreach (Resident Resident in Residentlist)
+            foreach (BO.Resident Resident in Residentlist)
             {
                 FillInResidentGrid(Resident);
             }
@@ -41,7 +41,7 @@ namespace HALT.GUI
                 try
                 {
 
-                    SearchResidentEventArgs Argsevent = new SearchResidentEventArgs((Resident)dataGridView1.CurrentRow.Tag);
+                    SearchResidentEventArgs Argsevent = new SearchResidentEventArgs((BO.Resident)dataGridView1.CurrentRow.Tag);
 
                     // With no subscriber the event is null and this throws. The catch still closes
                     // the form.
@@ -55,7 +55,7 @@ namespace HALT.GUI
             }
             else
             {
-                Resident Resident = (Resident)dataGridView1.CurrentRow.Tag;
+                BO.Resident Resident = (BO.Resident)dataGridView1.CurrentRow.Tag;
                 DialogResult result = MessageBox.Show("Are you sure you want to delete this resident and all his datas ?", "Delete Resident", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 // Only Yes deletes. No and Cancel leave the form open with the row in place.
                 if (result == DialogResult.Yes)
@@ -160,7 +160,7 @@ namespace HALT.GUI
             dataGridView1.MultiSelect = false;
         }
 
-        private void FillInResidentGrid(Resident Resident)
+        private void FillInResidentGrid(BO.Resident Resident)
         {
             // Entries not set stay null and show as empty cells. So an RD01 other than 1 or 2, an
             // RD02 of -1 and an RD03 other than 1 or 2 all appear blank.
@@ -200,10 +200,10 @@ namespace HALT.GUI
         {
             dataGridView1.Rows.Clear();
             bool ResidentFound = false;
-            Resident Resident;
+            BO.Resident Resident;
             foreach (Object Object in Residentlist)
             {
-                Resident = (Resident)Object;
+                Resident = (BO.Resident)Object;
                 // The match is an exact string comparison with the up-down box's text, so 7
                 // matches the text "7".
                 if (Resident.ResidentID.ToString().Equals(TxtResidentNumber.Text))
@@ -219,7 +219,7 @@ namespace HALT.GUI
                 MessageBox.Show("Sorry, no resident found !", "Search Resident", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 foreach (Object Object in Residentlist)
                 {
-                    Resident = (Resident)Object;
+                    Resident = (BO.Resident)Object;
                     FillInResidentGrid(Resident);
                 }
             }

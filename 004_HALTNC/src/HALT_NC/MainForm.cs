@@ -506,6 +506,7 @@ namespace HALT_NC
 			if (applicationUser.UserIsNC)
 			{
                 ApplicationMenu.Enabled = true;						
+                this.DatasToolStripMenuItem.Enabled = true;
 				// The forms and reports need a selected facility and study date. They are enabled
 				// once one is registered or picked.
 				this.InstitutionalFormToolStripMenuItem.Enabled = false;
@@ -880,8 +881,8 @@ namespace HALT_NC
 					System.IO.File.Copy(PathSource, PathDest);
 					
                     //copy ionic.zip.dll
-					PathSource=Application.StartupPath + "\\Ionic.Zip.dll";
-					PathDest = Application.StartupPath + "\\" + directoryname_install_package_arch + "\\Ionic.Zip.dll";
+					PathSource=Application.StartupPath + "\\DotNetZip.dll";
+					PathDest = Application.StartupPath + "\\" + directoryname_install_package_arch + "\\DotNetZip.dll";
 					System.IO.File.Copy(PathSource, PathDest);
 
 					//Zip files to Destination Directory

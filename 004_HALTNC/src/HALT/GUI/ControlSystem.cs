@@ -115,7 +115,7 @@ namespace HALT.GUI
                 // Residentlist is replaced for each facility. After the loop it holds only the
                 // last facility's residents.
                 this.Residentlist = Factory.ResidentCollection(LTCF);
-                foreach (Resident resident in this.Residentlist)
+                foreach (BO.Resident resident in this.Residentlist)
                 {
                     // Each resident is tied back to its facility so FillInResidentGrid can write
                     // the facility id into column 1.
@@ -136,7 +136,7 @@ namespace HALT.GUI
                 }
                 // Second pass over the same list. It runs after all infection records of this
                 // facility are attached.
-                foreach (Resident resident in this.Residentlist)
+                foreach (BO.Resident resident in this.Residentlist)
                 {
                     this.FillInResidentGrid(resident);
                 }
@@ -159,7 +159,7 @@ namespace HALT.GUI
             {
                 // The questionnaire is fetched for the facility together with a study built from
                 // that facility's own survey date.
-                Institutional Institutionnal = Institutional.GetInstance(LTCF, new PointPrevalenceStudy(LTCF.PPSDate));
+                BO.Institutional Institutionnal = BO.Institutional.GetInstance(LTCF, new PointPrevalenceStudy(LTCF.PPSDate));
                 this.FillInInstitutionnalGrid(Institutionnal);
             }
         }
@@ -203,7 +203,7 @@ namespace HALT.GUI
         /// <summary>
         /// Used to fill in the grid
         /// </summary>
-        private void FillInInstitutionnalGrid(Institutional Institutionnal)
+        private void FillInInstitutionnalGrid(BO.Institutional Institutionnal)
         {
             // One cell per column of InitialiseDataGridForInstitutionnal, with indexes 0 to 107.
             // Adding or removing a field means shifting both the index here and the column name
@@ -374,7 +374,7 @@ namespace HALT.GUI
         /// <summary>
         /// Used to fill in the grid
         /// </summary>
-        private void FillInResidentGrid(Resident Resident)
+        private void FillInResidentGrid(BO.Resident Resident)
         {
             // One cell per column of InitialiseDataGridForResident, with indexes 0 to 111. Cells
             // 0-17 hold resident data, 18-89 hold up to four treatment blocks of 18 cells each,

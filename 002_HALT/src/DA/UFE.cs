@@ -1,0 +1,133 @@
+using System;
+using HALT.BO;
+using System.Data;
+using System.Windows.Forms;
+using System.Data.OleDb;
+
+namespace HALT.DA
+{
+    /// <summary>
+    /// Data access for the fever signs of one resident, kept in the password-protected
+    /// Jet database.
+    /// </summary>
+    public class UFE : Infection
+    {
+        private PointPrevalenceStudy _PPSDate;
+        private NursingHome _NursingHome;
+        private Resident _Resident;
+        private short _FEVER01;
+
+        public PointPrevalenceStudy PPSDate
+        {
+            get { return _PPSDate; }
+            set { _PPSDate = value; }
+        }
+        public NursingHome NursingHome
+        {
+            get { return _NursingHome; }
+            set { _NursingHome = value; }
+        }
+        public Resident Resident
+        {
+            get { return _Resident; }
+            set { _Resident = value; }
+        }
+        public short FEVER01
+        {
+            get { return _FEVER01; }
+            set { _FEVER01 = value; }
+        }
+
+        public void Insert()
+        {
+            try
+            {
+                // The database is found relative to the executable's folder, so the working
+                // directory does not matter.
+                string database = Application.StartupPath + @"\HALT.mdb";
+                OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;");
+                oleDbConnection.Open();
+                OleDbCommand cmd = new OleDbCommand("InsertResidentSignsAndSymptoms_UFE", oleDbConnection);
+                cmd.CommandType = CommandType.StoredProcedure;
+                // Jet OLE DB binds parameters by position and not by name, so this order must
+                // match the stored query's parameter order. Taking .Date sends the study day with
+                // the time cut to midnight.
+                cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
+                cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
+                cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
+                // The short fields are bound as 8-bit TinyInt, so their values must fit in a
+                // single byte.
+                cmd.Parameters.Add("@fever01", OleDbType.TinyInt).Value = FEVER01;
+                cmd.ExecuteNonQuery();
+            }
+            catch(Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        public void Update()
+        {
+            try
+            {
+                string database = Application.StartupPath + @"\HALT.mdb";
+                OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;");
+                oleDbConnection.Open();
+                OleDbCommand cmd = new OleDbCommand("UpdateResidentSignsAndSymptoms_UFE", oleDbConnection);
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
+                cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
+                cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
+                cmd.Parameters.Add("@fever01", OleDbType.TinyInt).Value = FEVER01;
+                cmd.ExecuteNonQuery();
+            }
+            catch(Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// Both ids are shorts that are widened to Integer parameters. Resident comes before
+        /// facility here, which is the reverse of Insert, because each order must match its own
+        /// stored query.
+        /// </summary>
+        static public UFE Select(short residentId, short LTCFID)
+        {
+            UFE ufe = new UFE();
+            try
+            {
+                string database = Application.StartupPath + @"\HALT.mdb";
+                string connString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;";
+                using (OleDbConnection conn = new OleDbConnection(connString))
+                {
+                    OleDbCommand cmd = new OleDbCommand("SelectResidentSignsAndSymptoms_UFE");
+                    cmd.Connection = conn;
+                    cmd.CommandType = CommandType.StoredProcedure;
+                    cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = residentId;
+                    cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = LTCFID;
+                    conn.Open();
+                    // With no matching row, the flags keep their default of 0. If several rows
+                    // match, the last one read wins. PPSDate, NursingHome and Resident are never
+                    // filled in.
+                    OleDbDataReader dataReader = cmd.ExecuteReader();
+
+                    if (dataReader.HasRows)
+                    {
+                        while (dataReader.Read())
+                        {
+                            // Unboxing to short needs the column to arrive as Int16. A DBNull or
+                            // any other type throws InvalidCastException.
+                            ufe.FEVER01 = (short)dataReader["fever01"];
+                        }
+                    }
+                }
+            }
+            catch(Exception ex)
+            {
+                throw ex;
+            }
+            return ufe;
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace HALT.Tests
+{
+    /// <summary>
+    /// Reaches the forms' own controls and handlers as a user would, and answers the modal
+    /// dialogs (message boxes, dialogs) that a step opens.
+    /// </summary>
+    public static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object owner, string field)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, Any);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        public static void Set(object owner, string field, string text)
+        {
+            Get<Control>(owner, field).Text = text;
+        }
+
+
+        /// <summary>Clicks a button or menu item held in the owner's field.</summary>
+        public static void Click(object owner, string field)
+        {
+            object item = Get<object>(owner, field);
+            if (item is ToolStripItem)
+            {
+                Assert(((ToolStripItem)item).Enabled, field + " is disabled");
+                ((ToolStripItem)item).PerformClick();
+            }
+            else
+            {
+                Assert(((Control)item).Enabled, field + " is disabled");
+                typeof(Control).GetMethod("OnClick", Any).Invoke(item, new object[] { EventArgs.Empty });
+            }
+        }
+
+        static void Assert(bool ok, string message)
+        {
+            if (!ok)
+                throw new InvalidOperationException(message);
+        }
+
+        /// <summary>
+        /// Runs the step; each modal form it opens is handed in turn to the next handler, which
+        /// must close it. Returns the texts the modal forms showed.
+        /// </summary>
+        public static string Modal(Action step, params Action<Form>[] handlers)
+        {
+            List<string> said = new List<string>();
+            int next = 0;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal && f.Visible && next < handlers.Length)
+                    {
+                        said.Add(Text(f));
+                        handlers[next++](f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                step();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return string.Join("\n", said.ToArray());
+        }
+
+        /// <summary>Runs the step and answers its message boxes in turn.</summary>
+        public static string Answer(Action step, params DialogResult[] answers)
+        {
+            Action<Form>[] handlers = new Action<Form>[answers.Length];
+            for (int i = 0; i < answers.Length; i++)
+            {
+                DialogResult answer = answers[i];
+                handlers[i] = f => f.DialogResult = answer;
+            }
+            return Modal(step, handlers);
+        }
+
+        static string Text(Control c)
+        {
+            string text = c.Text;
+            FieldInfo message = c.GetType().GetField("msgbox_text", Any);
+            if (message != null)
+                text += " " + message.GetValue(c);
+            foreach (Control child in c.Controls)
+                text += " " + Text(child);
+            return text;
+        }
+    }
+}
