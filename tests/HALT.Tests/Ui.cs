@@ -9,7 +9,7 @@ namespace HALT.Tests
     /// Reaches the forms' own controls and handlers as a user would, and answers the modal
     /// dialogs (message boxes, dialogs) that a step opens.
     /// </summary>
-    public static class Ui
+    public static partial class Ui
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
