@@ -131,8 +131,6 @@ namespace HALT.GUI
         public Login()
         {
             InitializeComponent();
-
-            BtnLog.Capture = true;
         }
 
         #endregion
