@@ -573,6 +573,9 @@ namespace HALT.Tests
             {
                 RunDialogs(() =>
                 {
+                    // Children first, so each one's FormClosed lets its getInstance start anew.
+                    foreach (Form child in main.MdiChildren)
+                        child.Close();
                     main.Close();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                         f.Close();
