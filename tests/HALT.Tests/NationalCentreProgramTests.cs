@@ -404,7 +404,7 @@ namespace HALT.Tests
         {
             Exception failure = null;
             NcMain main = null;
-            ForgetDisposedWindows();
+            Ui.ForgetDisposedWindows();
             Thread program = new Thread(() =>
             {
                 main = new NcMain();
@@ -441,7 +441,7 @@ namespace HALT.Tests
             program.SetApartmentState(ApartmentState.STA);
             program.Start();
             Assert.True(program.Join(60000), "Quit did not end the program");
-            ForgetDisposedWindows();
+            Ui.ForgetDisposedWindows();
             if (failure != null)
                 throw failure;
             Assert.True(main.IsDisposed);
@@ -451,28 +451,13 @@ namespace HALT.Tests
 
         static NcMain StartNc()
         {
-            ForgetDisposedWindows();
+            Ui.ForgetDisposedWindows();
             NcMain main = new NcMain();
             main.Show();
             LogIn(main);
             return main;
         }
 
-        /// <summary>
-        /// The windows kept one at a time (getInstance) forget themselves when they close; one
-        /// closed by Application.Exit, or with its MDI parent under Mono, is disposed without
-        /// that, and getInstance would hand it to the next test.
-        /// </summary>
-        static void ForgetDisposedWindows()
-        {
-            foreach (Type type in new[] { typeof(Manual), typeof(HALT.ReportingTool.GUI.ReportViewer), typeof(HALT.GUI.Institutional), typeof(HALT.GUI.Resident), typeof(ControlSystem) })
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Where(f => f.FieldType == type))
-                {
-                    Form window = (Form)field.GetValue(null);
-                    if (window != null && window.IsDisposed)
-                        field.SetValue(null, null);
-                }
-        }
 
         static void LogIn(NcMain main)
         {

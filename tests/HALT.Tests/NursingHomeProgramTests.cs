@@ -586,6 +586,7 @@ namespace HALT.Tests
                 foreach (Form f in answeredForms)
                     f.Dispose();
                 answeredForms.Clear();
+                ForgetDisposedWindows();
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -97,6 +98,22 @@ namespace HALT.Tests
                 handlers[i] = f => f.DialogResult = answer;
             }
             return Modal(step, handlers);
+        }
+
+        /// <summary>
+        /// The windows kept one at a time (getInstance) forget themselves when they close; one
+        /// closed by Application.Exit, or with its MDI parent under Mono, is disposed without
+        /// that, and getInstance would hand it to the next test.
+        /// </summary>
+        public static void ForgetDisposedWindows()
+        {
+            foreach (Type type in new[] { typeof(HALT.GUI.Manual), typeof(HALT.ReportingTool.GUI.ReportViewer), typeof(HALT.GUI.Institutional), typeof(HALT.GUI.Resident), typeof(HALT.GUI.ControlSystem) })
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Where(f => f.FieldType == type))
+                {
+                    Form window = (Form)field.GetValue(null);
+                    if (window != null && window.IsDisposed)
+                        field.SetValue(null, null);
+                }
         }
 
         static string Text(Control c)
