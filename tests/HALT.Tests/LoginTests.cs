@@ -20,7 +20,7 @@ namespace HALT.Tests
 
             user = null;
             Ui.Set(login, "TxtPassword", "wrong");
-            string said = Ui.Answer(() => Ui.Click(login, "BtnLog"), DialogResult.OK);
+            string said = Ui.Dialogs(() => Ui.Click(login, "BtnLog"), Ui.Say(DialogResult.OK));
             Assert.Null(user);
             Assert.Contains("failed", said);
         }

@@ -54,53 +54,6 @@ namespace HALT.Tests
         }
 
         /// <summary>
-        /// Runs the step; each modal form it opens is handed in turn to the next handler, which
-        /// must close it. Returns the texts the modal forms showed.
-        /// </summary>
-        public static string Modal(Action step, params Action<Form>[] handlers)
-        {
-            List<string> said = new List<string>();
-            int next = 0;
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f.Modal && f.Visible && next < handlers.Length)
-                    {
-                        said.Add(Text(f));
-                        handlers[next++](f);
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                step();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return string.Join("\n", said.ToArray());
-        }
-
-        /// <summary>Runs the step and answers its message boxes in turn.</summary>
-        public static string Answer(Action step, params DialogResult[] answers)
-        {
-            Action<Form>[] handlers = new Action<Form>[answers.Length];
-            for (int i = 0; i < answers.Length; i++)
-            {
-                DialogResult answer = answers[i];
-                handlers[i] = f => f.DialogResult = answer;
-            }
-            return Modal(step, handlers);
-        }
-
-        /// <summary>
         /// The windows kept one at a time (getInstance) forget themselves when they close; one
         /// closed by Application.Exit, or with its MDI parent under Mono, is disposed without
         /// that, and getInstance would hand it to the next test.
