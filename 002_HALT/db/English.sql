@@ -3,8 +3,9 @@
 -- HALT_LTCF.exe (006_HALTNHGUI MainForm) reads its default language, 'English - eng', from this table:
 -- rows of Location 'Resident' go to the Resident form (Resident.cs UpdateLanguage) and to the
 -- antimicrobial treatment dialog it opens (AntibioticTreatment.cs UpdateLanguage), rows of Location
--- 'Institutional' go to the Institutional form (Institutional.3.cs UpdateLanguage). Location 'Software'
--- (the main menu) needs no row: the menu items keep their designer texts.
+-- 'Institutional' go to the Institutional form (Institutional.3.cs UpdateLanguage), rows of Location
+-- 'Software' go to the main menu (MainForm.cs UpdateLanguage), so choosing English again after another
+-- language gives the menu items back their designer texts.
 -- For the nursing-home user those forms first blank the Text of every control they register for
 -- translation (InitializeResidentControls, InitializeAntibioticTreatmentControls,
 -- InitializeInstitutionalControls), so every registered control has its caption here.
@@ -14,6 +15,34 @@
 -- InitialiseLists gives the national-centre user, in the same order, since the index is what is saved.
 -- The captions are the controls' own designer texts (what the national-centre program shows), with a few
 -- spelling and punctuation fixes. Applied after HALT.sql.
+
+-- Main menu (MainForm.cs InitializeSoftwareControls): Location 'Software' ------------------------------
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('ApplicationToolStripMenuItem', 'English - eng', 'Application', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('LanguageToolStripMenuItem', 'English - eng', 'Language', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('LoginLogoutToolStripMenuItem', 'English - eng', 'Login/Logout', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('QuitToolStripMenuItem', 'English - eng', 'Quit', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('DatasToolStripMenuItem', 'English - eng', 'Data', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('InstitutionalFormToolStripMenuItem', 'English - eng', 'Institutional Form', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('FillInToolStripMenuItem', 'English - eng', 'Fill in or change...', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('ResidentFormToolStripMenuItem', 'English - eng', 'Resident Form', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('AddNewToolStripMenuItem', 'English - eng', 'Add new...', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('SearchModifyToolStripMenuItem', 'English - eng', 'Search/Modify...', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('ExportToolStripMenuItem', 'English - eng', 'Export', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('ReportsToolStripMenuItem', 'English - eng', 'Reports', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('WindowToolStripMenuItem', 'English - eng', 'Window', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('cascToolStripMenuItem', 'English - eng', '&Cascade', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('tileHorizontalToolStripMenuItem', 'English - eng', 'Tile &Horizontal', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('tileVerticalToolStripMenuItem', 'English - eng', 'Tile &Vertical', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('arrangeIconsToolStripMenuItem', 'English - eng', 'Arrange &Icons', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('HelpToolStripMenuItem', 'English - eng', 'Help', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('manualToolStripMenuItem', 'English - eng', 'Ha&lt Help', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('aboutToolStripMenuItem', 'English - eng', 'About', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('LTCFStripMenuItem', 'English - eng', 'LTCF Name/Code', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('ModifyToolStripMenuItem', 'English - eng', 'Modify...', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('SaveInstitutionalModificationsMenuItem', 'English - eng', 'Save Changes', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('DeleteToolStripMenuItem', 'English - eng', 'Delete...', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('SaveResidentModificationsMenuItem', 'English - eng', 'Save Changes', 'Software');
+INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('ViewReportToolStripMenuItem', 'English - eng', 'View Report', 'Software');
 
 -- Resident form (Resident.cs) -------------------------------------------------------------------------
 -- A - Resident Data

@@ -32,6 +32,7 @@ namespace HALT.Tests
             try
             {
                 Welcome welcome = main.MdiChildren.OfType<Welcome>().Single();
+                Assert.Equal("HALT - National centre program", Ui.Get<Label>(welcome, "LblTitle").Text);
                 Assert.False(main.MainMenuStrip.Enabled);
 
                 Ui.NcDialogs(() => Ui.Click(welcome, "BtnLogin"), login =>

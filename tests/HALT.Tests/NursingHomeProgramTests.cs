@@ -297,6 +297,9 @@ namespace HALT.Tests
                 Assert.Equal("Remplir B", Ui.Get<ToolStripMenuItem>(main, "FillInToolStripMenuItem").Text);
                 Assert.Equal("Statut B", Ui.Get<Label>(Ui.Child<Institutional>(main), "LblGI01").Text);
                 Assert.Equal("Sexe B", Ui.Get<Label>(Ui.Child<HALT.GUI.Resident>(main), "LblRD01").Text);
+
+                ChooseLanguage(main, "English - eng");
+                Assert.Equal("Fill in or change...", Ui.Get<ToolStripMenuItem>(main, "FillInToolStripMenuItem").Text);
             }
             finally
             {

@@ -491,7 +491,7 @@ namespace HALT_NC
 			// Display the welcome Screen
 			HALT.GUI.Welcome welcomeForm = new HALT.GUI.Welcome(login);
             welcomeForm.MdiParent = this;
-            welcomeForm.Initialise(HALT.GUI.ApplicationType.LTCF);
+            welcomeForm.Initialise(HALT.GUI.ApplicationType.NC);
             welcomeForm.StartPosition = FormStartPosition.CenterScreen;
             welcomeForm.Show();
 		}
