@@ -46,7 +46,10 @@ namespace HALT.TraductionModule.DA
         /// <returns></returns>
         public static string SelectTraductionLanguage(string FileName, out bool AlreadyExists)
         {
-            OleDbConnection cn = new OleDbConnection();
+            string Language;
+            OleDbDataReader reader;
+            using (OleDbConnection cn = new OleDbConnection())
+            {
             cn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" +
                 "Data Source=" + FileName + ";" +
                       "Extended Properties=Excel 8.0;" +
@@ -55,12 +58,12 @@ namespace HALT.TraductionModule.DA
             cmd.CommandText = "Select Traduction_Language from [Traduction_Language$]";
             cmd.Connection = cn;
             cn.Open();
-            // The workbook connection is never closed here, so the file stays open until the
-            // connection is collected.
-            OleDbDataReader reader = cmd.ExecuteReader();
+            // The workbook connection is closed when the using block ends.
+            reader = cmd.ExecuteReader();
             reader.Read();
-            string Language = reader.GetString(0);
+            Language = reader.GetString(0);
             reader.Close();
+            }
             try
             {
                 string sourcePath = Application.StartupPath + "\\HALT.mdb";
@@ -104,7 +107,8 @@ namespace HALT.TraductionModule.DA
         {
             try
             {
-                OleDbConnection cn = new OleDbConnection();
+                using (OleDbConnection cn = new OleDbConnection())
+                {
                 cn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" +
                     "Data Source=" + FileName + ";" +
                           "Extended Properties=Excel 8.0;" +
@@ -115,9 +119,10 @@ namespace HALT.TraductionModule.DA
                 OleDbDataAdapter da = new OleDbDataAdapter(cmd);
                 DataSet InstitutionalDs = new DataSet();
                 cn.Open();
-                // The workbook connection is opened and left open after the fill.
+                // The workbook connection is opened and closed when the using block ends.
                 da.Fill(InstitutionalDs, "Institutional");
                 InsertTraduction(InstitutionalDs.Tables["Institutional"], Language, "Institutional");
+                }
             }
             catch (Exception excp)
             {
@@ -137,7 +142,8 @@ namespace HALT.TraductionModule.DA
         {
             try
             {
-                OleDbConnection cn = new OleDbConnection();
+                using (OleDbConnection cn = new OleDbConnection())
+                {
                 cn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" +
                     "Data Source=" + FileName + ";" +
                           "Extended Properties=Excel 8.0;" +
@@ -150,6 +156,7 @@ namespace HALT.TraductionModule.DA
                 cn.Open();
                 da.Fill(ResidentDs, "Resident");
                 InsertTraduction(ResidentDs.Tables["Resident"], Language, "Resident");
+                }
             }
             catch (Exception excp)
             {
@@ -168,7 +175,8 @@ namespace HALT.TraductionModule.DA
         {
             try
             {
-                OleDbConnection cn = new OleDbConnection();
+                using (OleDbConnection cn = new OleDbConnection())
+                {
                 cn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" +
                     "Data Source=" + FileName + ";" +
                           "Extended Properties=Excel 8.0;" +
@@ -181,6 +189,7 @@ namespace HALT.TraductionModule.DA
                 cn.Open();
                 da.Fill(SoftwareDs, "Software");
                 InsertTraduction(SoftwareDs.Tables["Software"], Language, "Software");
+                }
             }
             catch (Exception excp)
             {
