@@ -205,6 +205,7 @@ namespace HALT.BO
                     mo.Resident = new DA.Resident(Resident.ResidentID);
                     mo.ABCode = this.ABT01;
                     mo.ABRoute = this.ABT04;
+                    mo.RES01 = microorganism.RES01;
                     da.Microorganisms.Add(mo);
                 }
                 da.UpdateMicroorganisms();
