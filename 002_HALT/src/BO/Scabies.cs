@@ -15,8 +15,8 @@ namespace HALT.BO
         /// </summary>
         public byte SCAB01
         {
-            get { return _SCAB01; }
-            set { _SCAB01 = value; }
+            get { return (byte)base.SCAB01; }
+            set { _SCAB01 = value; base.SCAB01 = value; }
         }
         #endregion
     }
