@@ -44,7 +44,7 @@ namespace HALT.DA
                         {
                             AntibioticInfection ai = new AntibioticInfection();
 
-                            ai.Resident = new Resident((short)dr["ltcf_id"]);
+                            ai.Resident = new Resident((short)dr["resident_id"]);
                             // Unboxing needs the column to come back as a short. Any other type
                             // throws InvalidCastException before the widening to int.
                             ai.NursingHome = new NursingHome((int)(short)dr["ltcf_id"]);
