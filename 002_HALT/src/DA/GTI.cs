@@ -51,21 +51,23 @@ namespace HALT.DA
                 // The database is found relative to the executable's folder, so the working
                 // directory does not matter.
                 string database = Application.StartupPath + @"\HALT.mdb";
-                OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;");
-                oleDbConnection.Open();
-                OleDbCommand cmd = new OleDbCommand("InsertResidentSignsAndSymptoms_GTI", oleDbConnection);
-                cmd.CommandType = CommandType.StoredProcedure;
-                // Jet OLE DB binds parameters by position and not by name, so this order must
-                // match the stored query's parameter order. Taking .Date sends the study day with
-                // the time cut to midnight.
-                cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
-                cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
-                cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
-                // The short fields are bound as 8-bit TinyInt, so their values must fit in a
-                // single byte.
-                cmd.Parameters.Add("@gastro01", OleDbType.TinyInt).Value = GASTRO01;
-                cmd.Parameters.Add("@clos01", OleDbType.TinyInt).Value = CLOS01;
-                cmd.ExecuteNonQuery();
+                using (OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;"))
+                {
+                    oleDbConnection.Open();
+                    OleDbCommand cmd = new OleDbCommand("InsertResidentSignsAndSymptoms_GTI", oleDbConnection);
+                    cmd.CommandType = CommandType.StoredProcedure;
+                    // Jet OLE DB binds parameters by position and not by name, so this order must
+                    // match the stored query's parameter order. Taking .Date sends the study day with
+                    // the time cut to midnight.
+                    cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
+                    cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
+                    cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
+                    // The short fields are bound as 8-bit TinyInt, so their values must fit in a
+                    // single byte.
+                    cmd.Parameters.Add("@gastro01", OleDbType.TinyInt).Value = GASTRO01;
+                    cmd.Parameters.Add("@clos01", OleDbType.TinyInt).Value = CLOS01;
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch(Exception ex)
             {
@@ -78,16 +80,18 @@ namespace HALT.DA
             try
             {
                 string database = Application.StartupPath + @"\HALT.mdb";
-                OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;");
-                oleDbConnection.Open();
-                OleDbCommand cmd = new OleDbCommand("UpdateResidentSignsAndSymptoms_GTI", oleDbConnection);
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
-                cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
-                cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
-                cmd.Parameters.Add("@gastro01", OleDbType.TinyInt).Value = GASTRO01;
-                cmd.Parameters.Add("@clos01", OleDbType.TinyInt).Value = CLOS01;
-                cmd.ExecuteNonQuery();
+                using (OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;"))
+                {
+                    oleDbConnection.Open();
+                    OleDbCommand cmd = new OleDbCommand("UpdateResidentSignsAndSymptoms_GTI", oleDbConnection);
+                    cmd.CommandType = CommandType.StoredProcedure;
+                    cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
+                    cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
+                    cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
+                    cmd.Parameters.Add("@gastro01", OleDbType.TinyInt).Value = GASTRO01;
+                    cmd.Parameters.Add("@clos01", OleDbType.TinyInt).Value = CLOS01;
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch(Exception ex)
             {
