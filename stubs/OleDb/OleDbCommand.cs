@@ -24,6 +24,11 @@ namespace System.Data.OleDb
             Connection = connection;
         }
 
+        public OleDbCommand(string commandText, OleDbConnection connection, OleDbTransaction transaction)
+            : this(commandText, connection)
+        {
+        }
+
         public string CommandText { get; set; }
 
         public OleDbConnection Connection { get; set; }

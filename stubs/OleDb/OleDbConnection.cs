@@ -48,6 +48,11 @@ namespace System.Data.OleDb
             Sqlite.Open();
         }
 
+        public OleDbTransaction BeginTransaction()
+        {
+            return new OleDbTransaction(this, Sqlite.BeginTransaction());
+        }
+
         public void Close()
         {
             if (Sqlite != null)
@@ -58,6 +63,30 @@ namespace System.Data.OleDb
         public void Dispose()
         {
             Close();
+        }
+    }
+
+    // A SQLite transaction belongs to its connection, so every command on that connection runs in it.
+    internal class OleDbTransaction
+    {
+        private readonly SqliteTransaction sqlite;
+
+        internal OleDbTransaction(OleDbConnection connection, SqliteTransaction sqlite)
+        {
+            Connection = connection;
+            this.sqlite = sqlite;
+        }
+
+        public OleDbConnection Connection { get; private set; }
+
+        public void Commit()
+        {
+            sqlite.Commit();
+        }
+
+        public void Rollback()
+        {
+            sqlite.Rollback();
         }
     }
 }

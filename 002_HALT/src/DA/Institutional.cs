@@ -121,6 +121,7 @@ namespace HALT.DA
         private short _ICP1804;
         private short _ICP1805;
         private short _ABP0411;
+        private OleDbTransaction _Transaction;
 #endregion
 
         #region Constructor
@@ -360,12 +361,30 @@ namespace HALT.DA
             try
             {
                 // Update saves by removing the nursing home's existing row and then inserting a
-                // fresh one from the current property values. Delete and UpdateDB each open their
-                // own connection and there is no transaction around them, so if the insert throws,
-                // the delete has already been committed and the nursing home is left with no
-                // stored answers.
-                Delete();
-                UpdateDB();
+                // fresh one from the current property values. Both run inside one transaction on
+                // a shared connection, so if the insert throws, the delete is rolled back and the
+                // previously stored answers remain.
+                string db_location = Application.StartupPath + "\\HALT.mdb";
+                using (OleDbConnection conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + db_location + ";" + "Jet OLEDB:Database Password=<DB_PASSWORD>;"))
+                {
+                    conn.Open();
+                    _Transaction = conn.BeginTransaction();
+                    try
+                    {
+                        Delete();
+                        UpdateDB();
+                        _Transaction.Commit();
+                    }
+                    catch
+                    {
+                        _Transaction.Rollback();
+                        throw;
+                    }
+                    finally
+                    {
+                        _Transaction = null;
+                    }
+                }
             }
             catch (Exception e)
             {
@@ -406,7 +425,7 @@ namespace HALT.DA
                     // The connection is opened before the command is built; the using block closes
                     // it even when ExecuteNonQuery throws.
                     conn.Open();
-                    OleDbCommand cmd = new OleDbCommand("DeleteInstitutional", conn);
+                    OleDbCommand cmd = _Transaction != null ? new OleDbCommand("DeleteInstitutional", _Transaction.Connection, _Transaction) : new OleDbCommand("DeleteInstitutional", conn);
                     cmd.CommandType = CommandType.StoredProcedure;
                     // NursingHome must be set; a null nursing home throws here after the
                     // connection has already been opened.
@@ -433,8 +452,8 @@ namespace HALT.DA
                 string db_location = Application.StartupPath + "\\HALT.mdb";
                 using (OleDbConnection conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + db_location + ";" + "Jet OLEDB:Database Password=<DB_PASSWORD>;"))
                 {
-                    // A separate connection from Delete is used, so within Update the two writes
-                    // are independent of each other.
+                    // Within Update the command runs on the shared transaction together with
+                    // Delete; otherwise it uses this connection on its own.
                     conn.Open();
                     // OleDb binds stored-procedure parameters by position, not by name, so the Add
                     // calls below must stay in the exact order of the parameters declared in
@@ -443,7 +462,7 @@ namespace HALT.DA
                     // the wrong columns. For example, @icp16 is added after @icp1504 and before
                     // @icp13, which differs from the field order in this class. That position is
                     // what the query receives.
-                    OleDbCommand cmd = new OleDbCommand("InsertInstitutional", conn);
+                    OleDbCommand cmd = _Transaction != null ? new OleDbCommand("InsertInstitutional", _Transaction.Connection, _Transaction) : new OleDbCommand("InsertInstitutional", conn);
                     cmd.CommandType = CommandType.StoredProcedure;
                     // PointPrevalenceStudy is never set by the constructor or by GetInstance, so a
                     // caller must assign it before Insert or Update. If it is still null, this
