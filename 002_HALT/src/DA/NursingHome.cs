@@ -188,7 +188,7 @@ namespace HALT.DA
                             cmd1.CommandType = System.Data.CommandType.StoredProcedure;
                             cmd1.Parameters.Add("@name", OleDbType.VarChar).Value = Name;
                             cmd1.Parameters.Add("@id", OleDbType.Integer).Value = LTCFID;
-                            cmd1.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
+                            cmd1.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.Date;
                             cmd1.Parameters.Add("@country", OleDbType.VarChar).Value = this.Country;
                             cmd1.Parameters.Add("@countryName", OleDbType.VarChar).Value = CountryName;
                             cmd1.ExecuteNonQuery();
@@ -238,6 +238,7 @@ namespace HALT.DA
         // Update all tables that reference the LTCFID with the new LTCFID
         public void UpdateAllTables()
         {
+            OleDbConnection conn = null;
             // Writes LTCFID into the LTCF_ID field of eleven survey tables, one stored query per
             // table. The survey date passed is the PPSDate property, so set both properties before
             // calling. Only these two values reach each query; the query itself decides which rows
@@ -247,7 +248,7 @@ namespace HALT.DA
                 //Update Institution LTCF_ID field
                 string dbLocation = Application.StartupPath + "\\HALT.mdb";
                 string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
-                OleDbConnection conn = new OleDbConnection(connectionString);
+                conn = new OleDbConnection(connectionString);
                 // Each update runs on its own connection with no shared transaction. If one fails,
                 // the tables updated before it keep the new ID and the ones after it keep the old
                 // one.
@@ -260,6 +261,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //Update ResidentAntibiotic LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -270,6 +272,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //Update ResidentMicroorganism LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -280,6 +283,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //Update ResidentData LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -290,6 +294,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //ResidentSignsAndSymptoms_GTI LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -300,6 +305,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //ResidentSignsAndSymptoms_OI LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -310,6 +316,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //ResidentSignsAndSymptoms_ORL LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -320,6 +327,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //ResidentSignsAndSymptoms_PBI LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -330,6 +338,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //ResidentSignsAndSymptoms_RTI LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -340,6 +349,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //ResidentSignsAndSymptoms_SI LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -350,6 +360,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //ResidentSignsAndSymptoms_UFE LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -360,6 +371,7 @@ namespace HALT.DA
                 cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate;
                 cmd.ExecuteNonQuery();
 
+                conn.Close();
                 //ResidentSignsAndSymptoms_UTI LTCF_ID field
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbLocation + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                 conn = new OleDbConnection(connectionString);
@@ -373,6 +385,11 @@ namespace HALT.DA
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (conn != null)
+                    conn.Close();
             }
         }
     }
