@@ -873,20 +873,20 @@ namespace HALT.GUI
                 ABT07_4.Checked = true;
             }
 
-            if (treatment.ABT08 == (short)1)
+            if (treatment.ABT08 == (short)0)
             {
                 ABT08_1.Checked = true;
             }
-            else if (treatment.ABT08 == (short)2)
+            else if (treatment.ABT08 == (short)1)
             {
                 ABT08_2.Checked = true;
             }
 
-            if (treatment.ABT09 == (short)1)
+            if (treatment.ABT09 == (short)0)
             {
                 ABT09_1.Checked = true;
             }
-            else if (treatment.ABT09 == (short)2)
+            else if (treatment.ABT09 == (short)1)
             {
                 ABT09_2.Checked = true;
             }
@@ -905,6 +905,15 @@ namespace HALT.GUI
             else
             {
                 ABT10.Text = treatment.ABT10;
+            }
+
+            if (treatment.ABT13 == (short)0)
+            {
+                ABT13_1.Checked = true;
+            }
+            else if (treatment.ABT13 == (short)1)
+            {
+                ABT13_2.Checked = true;
             }
 
             if (treatment.Microorganisms.Count > 0)
