@@ -467,6 +467,15 @@ namespace HALT.GUI
             // therefore clear or re-enable tbOther before its text is restored at the end.
             cbInfectionCode.SelectedIndex = (int)cbInfectionCode.Tag;
 
+            // Restoring an organism fires its SelectedIndexChanged handler, which clears that
+            // organism's antibiotic and resistance boxes. The organisms are therefore restored
+            // first, and those boxes after them.
+            cbNameOfIsolatedMicro1.SelectedIndex = (int)cbNameOfIsolatedMicro1.Tag;
+
+            cbNameOfIsolatedMicro2.SelectedIndex = (int)cbNameOfIsolatedMicro2.Tag;
+
+            cbNameOfIsolatedMicro3.SelectedIndex = (int)cbNameOfIsolatedMicro3.Tag;
+
             cbAntibiotic1.SelectedIndex = (int)cbAntibiotic1.Tag;
             
             cbAntibiotic1_1.SelectedIndex = (int)cbAntibiotic1_1.Tag;
@@ -478,15 +487,6 @@ namespace HALT.GUI
             cbAntibiotic3.SelectedIndex = (int)cbAntibiotic3.Tag;
 
             cbAntibiotic3_3.SelectedIndex = (int)cbAntibiotic3_3.Tag;
-
-            // Restoring an organism fires its SelectedIndexChanged handler, which clears that
-            // organism's antibiotic and resistance boxes. Those boxes were restored above, so
-            // their values can be lost again here.
-            cbNameOfIsolatedMicro1.SelectedIndex = (int)cbNameOfIsolatedMicro1.Tag;
-
-            cbNameOfIsolatedMicro2.SelectedIndex = (int)cbNameOfIsolatedMicro2.Tag;
-
-            cbNameOfIsolatedMicro3.SelectedIndex = (int)cbNameOfIsolatedMicro3.Tag;
 
             cbResisitance1.SelectedIndex = (int)cbResisitance1.Tag;
 
@@ -715,6 +715,7 @@ namespace HALT.GUI
         private void cbNameOfIsolatedMicro1_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             cbAntibiotic1.SelectedItem = null;
+            cbAntibiotic1.Enabled = true;
             cbResisitance1.SelectedItem = null;
 
             cbAntibiotic1_1.SelectedItem = null;
@@ -738,8 +739,8 @@ namespace HALT.GUI
                             {
                                 int index = anticCollection.IndexOf(ta);
                                 cbAntibiotic1.SelectedIndex = index;
-                                // Once locked, this box stays disabled even after another organism
-                                // is chosen, because nothing in the handler enables it again.
+                                // Once locked, this box stays disabled until another organism is
+                                // chosen, which enables it again at the start of the handler.
                                 cbAntibiotic1.Enabled = false;
 
                             }
@@ -790,6 +791,7 @@ namespace HALT.GUI
         private void cbNameOfIsolatedMicro2_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             cbAntibiotic2.SelectedItem = null;
+            cbAntibiotic2.Enabled = true;
             cbResisitance2.SelectedItem = null;
 
             cbAntibiotic2_2.SelectedItem = null;
@@ -855,6 +857,7 @@ namespace HALT.GUI
         private void cbNameOfIsolatedMicro3_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             cbAntibiotic3.SelectedItem = null;
+            cbAntibiotic3.Enabled = true;
             cbResisitance3.SelectedItem = null;
 
             cbAntibiotic3_3.SelectedItem = null;
@@ -1056,7 +1059,7 @@ namespace HALT.GUI
 
             // The first organism is the only one that is always required. The second and third are
             // saved only when chosen.
-            if (string.IsNullOrEmpty(cbNameOfIsolatedMicro1.Text))
+            if (cbNameOfIsolatedMicro1.SelectedItem == null)
             {
                 sb.Append("- Please don't forget \"1. Name of isolated microorganism\"\n");
                 LblInfNameOfIsoMicro1.BackColor = Color.PaleVioletRed;
@@ -1083,12 +1086,12 @@ namespace HALT.GUI
 
         /// <summary>
         /// Looks up a site label by DbValue in the list loaded from Factory. Returns an empty
-        /// string when no code matches, or when InfectionCodeList has fewer than two entries.
+        /// string when no code matches.
         /// </summary>
         public string GetInfectionLableByDbValue(string dbValue)
         {
             string sInfectionLable = "";
-            for (int i = 0; i < this.InfectionCodeList.Count-1; i++)
+            for (int i = 0; i < this.InfectionCodeList.Count; i++)
             {
                 InfectionCode infectionCode = (InfectionCode)this.InfectionCodeList[i];
                 if (dbValue == infectionCode.DbValue)
