@@ -17,6 +17,7 @@ namespace HALT.GUI
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		private System.Collections.Hashtable InstitutionalTraductionsControls = new System.Collections.Hashtable();
+		private bool saveFailed = false;
 
 		public event InstitutionalEventHandler InstitutionalClose;
 		
@@ -432,10 +433,15 @@ namespace HALT.GUI
 			string sMessage = "Do you want to save changes ?";
 			DialogResult iReturn = MessageBox.Show(sMessage,"Institutional Form",MessageBoxButtons.YesNoCancel,
 				MessageBoxIcon.Exclamation);
-			// SaveChanges catches its own errors and only shows them, so a failed write does not
-			// cancel the close. The form still closes afterwards.
+			// SaveChanges catches its own errors and shows them. A failed write cancels the close
+			// so the edits stay on the form.
 			if(iReturn == DialogResult.Yes) 
+			{
+				saveFailed = false;
 				this.SaveChanges();
+				if(saveFailed)
+					e.Cancel = true;
+			}
 			else if(iReturn == DialogResult.Cancel)
 				e.Cancel = true;
 			else 
@@ -448,8 +454,8 @@ namespace HALT.GUI
 			// date. A new record is therefore built and inserted rather than updated.
 			if(_Institutional == null) 
 			{
-				// The record is created before Insert, so it stays set even when Insert fails. A
-				// later SaveChanges on the same form then takes the Update branch.
+				// The record is created before Insert and cleared again when Insert fails, so a
+				// later SaveChanges on the same form retries the insert.
 				_Institutional = new HALT.BO.Institutional(NursingHome);
 				// The study date comes from the picker as it stands at save time, not from the
 				// study object passed to Initialise.
@@ -464,6 +470,8 @@ namespace HALT.GUI
 				catch (Exception e) 
 				{
 					MessageBox.Show(e.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					_Institutional = null;
+					saveFailed = true;
 				}
 			} 
 			else 
@@ -476,6 +484,7 @@ namespace HALT.GUI
 				catch(Exception e) 
 				{
 					MessageBox.Show(e.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					saveFailed = true;
 				}
 			}
 		}
