@@ -345,6 +345,12 @@ namespace HALT.GUI
         {
         }
 
+        private static bool IsGreater(string value, string limit)
+        {
+            double v, l;
+            return double.TryParse(value, out v) && double.TryParse(limit, out l) && v > l;
+        }
+
         /// <summary>
         /// Choosing "no" on ABP02 disables and clears the ABP03 sub-items, so that Save stores -1
         /// for all of them. Clearing them matters because a disabled checkbox that is still checked
@@ -409,14 +415,13 @@ namespace HALT.GUI
                 validation.Append("- Ownerschip of the facility, choose public, for profit or not for profit\n");
                 LblGI01.BackColor = Color.PaleVioletRed;
             }
-            // Runs only when both boxes hold text. double.Parse throws a FormatException on text
-            // that is not a number, so a non-numeric entry here stops validation instead of giving
-            // a warning.
+            // Runs only when both boxes hold text. Text that is not a number is not compared and
+            // gives no warning here.
             if(!string.IsNullOrEmpty(GI08.Text) && !string.IsNullOrEmpty(GI07.Text))
             {
                 // Compared as double, while Save parses these fields as short. A value such as
                 // 40000 passes this check but is stored as -1 by Save.
-                if(double.Parse(GI08.Text) > double.Parse(GI07.Text))
+                if(IsGreater(GI08.Text, GI07.Text))
                 {
                     validation.Append("- Number of single rooms > number of rooms\n");
                     LblGI08.BackColor = Color.PaleVioletRed;
@@ -458,7 +463,7 @@ namespace HALT.GUI
             LblDD16.BackColor = Color.Empty;
 
             // "Empty" here means zero-length text only. Text made of spaces counts as answered and
-            // then fails in double.Parse if it is compared.
+            // is then skipped by the comparison, as it is not a number.
             if (string.IsNullOrEmpty(DD01.Text))
             {
                 validation.Append("- Please don't forget \"Question 1\"\n");
@@ -480,9 +485,9 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD01.Text) && !string.IsNullOrEmpty(DD03.Text))
             {
-                // double.Parse throws on non-numeric text such as "12a", which the empty-string
-                // test does not catch.
-                if (double.Parse(DD03.Text) > double.Parse(DD01.Text))
+                // Non-numeric text such as "12a", which the empty-string test does not catch, is
+                // not compared.
+                if (IsGreater(DD03.Text, DD01.Text))
                 {
                     validation.Append("- Number of occupied beds is greater than number of beds\n");
                     LblDD03.BackColor = Color.PaleVioletRed;
@@ -498,7 +503,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD04.Text) && !string.IsNullOrEmpty(DD03.Text))
             {
-                if (double.Parse(DD04.Text) > double.Parse(DD03.Text))
+                if (IsGreater(DD04.Text, DD03.Text))
                 {
                     validation.Append("- Number of eligible residents is greater than number of occupied beds\n");
                     LblDD04.BackColor = Color.PaleVioletRed;
@@ -512,7 +517,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD05.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD05.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD05.Text, DD04.Text))
                 {
                     validation.Append("- Number of residents older than 85 is greater than number of eligible residents\n");
                     LblDD05.BackColor = Color.PaleVioletRed;
@@ -526,7 +531,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD06.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD06.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD06.Text, DD04.Text))
                 {
                     validation.Append("- Number of male residents is greater than number of eligible residents\n");
                     LblDD06.BackColor = Color.PaleVioletRed;
@@ -540,7 +545,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD07.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD07.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD07.Text, DD04.Text))
                 {
                     validation.Append("- Number of AM therapy is greater than number of eligible residents\n");
                     LblDD07.BackColor = Color.PaleVioletRed;
@@ -554,7 +559,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD08.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD08.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD08.Text, DD04.Text))
                 {
                     validation.Append("- Number of signs/symptoms is greater than number of eligible residents\n");
                     LblDD08.BackColor = Color.PaleVioletRed;
@@ -568,7 +573,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD09.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD09.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD09.Text, DD04.Text))
                 {
                     validation.Append("- Number of urinary catheter is greater than number of eligible residents\n");
                     LblDD09.BackColor = Color.PaleVioletRed;
@@ -582,7 +587,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD10.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD10.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD10.Text, DD04.Text))
                 {
                     validation.Append("- Number of vascular catheter is greater than number of eligible residents\n");
                     LblDD10.BackColor = Color.PaleVioletRed;
@@ -596,7 +601,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD11.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD11.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD11.Text, DD04.Text))
                 {
                     validation.Append("- Number of pressure sores is greater than number of eligible residents\n");
                     LblDD11.BackColor = Color.PaleVioletRed;
@@ -610,7 +615,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD12.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD12.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD12.Text, DD04.Text))
                 {
                     validation.Append("- Number of other wounds is greater than number of eligible residents\n");
                     LblDD12.BackColor = Color.PaleVioletRed;
@@ -624,7 +629,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD13.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD13.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD13.Text, DD04.Text))
                 {
                     validation.Append("- Number of disoriented residents is greater than number of eligible residents\n");
                     LblDD13.BackColor = Color.PaleVioletRed;
@@ -638,7 +643,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD14.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD14.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD14.Text, DD04.Text))
                 {
                     validation.Append("- Number of impaired mobility is greater than number of eligible residents\n");
                     LblDD14.BackColor = Color.PaleVioletRed;
@@ -652,7 +657,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD15.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD15.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD15.Text, DD04.Text))
                 {
                     validation.Append("- Number of surgery is greater than number of eligible residents\n");
                     LblDD15.BackColor = Color.PaleVioletRed;
@@ -666,7 +671,7 @@ namespace HALT.GUI
             }
             else if (!string.IsNullOrEmpty(DD16.Text) && !string.IsNullOrEmpty(DD04.Text))
             {
-                if (double.Parse(DD16.Text) > double.Parse(DD04.Text))
+                if (IsGreater(DD16.Text, DD04.Text))
                 {
                     validation.Append("- Number of incontinence is greater than number of eligible residents\n");
                     LblDD16.BackColor = Color.PaleVioletRed;
