@@ -20,6 +20,7 @@ namespace HALT.GUI
         private ArrayList Links;
         private ArrayList Infections;
         private HALT.BO.User _User;
+        private bool saveFailed = false;
         private NumericTextBox RD02;
         private IContainer components = null;
         private GroupBox ResidentGroupBox;
@@ -250,14 +251,19 @@ namespace HALT.GUI
                 }
                 // RD13, RD14 and RD15 behave as one group: their handlers clear the other two. At
                 // least one must be chosen before the record can be saved.
-                if ((!this.RD13_1.Checked && !this.RD14_1.Checked) && !this.RD15_1.Checked)
+                else if ((!this.RD13_1.Checked && !this.RD14_1.Checked) && !this.RD15_1.Checked)
                 {
                     MessageBox.Show("Please don't forget Resident Data-> Part 2 :\n-Receives an antibiotic therapy\n-Presents signs/symptoms of an infection\n-Both ab and signs/symptoms of infection", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     e.Cancel = true;
                 }
                 else
                 {
+                    // SaveChanges catches its own errors and shows them. A failed write cancels the
+                    // close so the edits stay on the form.
+                    this.saveFailed = false;
                     this.SaveChanges();
+                    if (this.saveFailed)
+                        e.Cancel = true;
                 }
             }
             else if (result == DialogResult.Cancel)
@@ -357,6 +363,7 @@ namespace HALT.GUI
                 catch (Exception exception)
                 {
                     MessageBox.Show(exception.Message, "Errror", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    this.saveFailed = true;
                 }
                 try
                 {
@@ -367,6 +374,7 @@ namespace HALT.GUI
                 catch (Exception exception2)
                 {
                     MessageBox.Show(exception2.Message, "Errror", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    this.saveFailed = true;
                 }
             }
             else
@@ -451,6 +459,7 @@ namespace HALT.GUI
                 catch (Exception exception3)
                 {
                     MessageBox.Show(exception3.Message, "Errror", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    this.saveFailed = true;
                 }
                 try
                 {
@@ -459,6 +468,7 @@ namespace HALT.GUI
                 catch (Exception exception4)
                 {
                     MessageBox.Show(exception4.Message, "Errror", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    this.saveFailed = true;
                 }
             }
         }
@@ -2968,6 +2978,7 @@ namespace HALT.GUI
             if (!string.IsNullOrEmpty(builder.ToString()))
             {
                 MessageBox.Show(builder.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
             }
             return true;
         }
