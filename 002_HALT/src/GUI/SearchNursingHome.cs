@@ -29,8 +29,8 @@ namespace HALT.GUI
         {
             InitializeComponent();
             InitialiseDataGrid();
-            // Rows are added in list order and never sorted here, so a grid row index is also the
-            // index into NursingHomelist. Both click handlers depend on this.
+            // Rows are added in list order and each row keeps its index into NursingHomelist in its
+            // Tag, so both click handlers still find the right facility after the grid is sorted.
             NursingHomelist = HALT.BO.Factory.NursingHomeCollection();
 
             dataGridView1.Rows.Clear();
@@ -170,8 +170,9 @@ namespace HALT.GUI
         {
             // Day and month are not zero-padded, so the fifth of March shows as 5/3/ followed by
             // the year.
-            dataGridView1.Rows.Add(new String[] { NursingHome.Name,
+            int row = dataGridView1.Rows.Add(new String[] { NursingHome.Name,
                 NursingHome.LTCFID.ToString(),NursingHome.PPSDate.Day.ToString() + "/"+NursingHome.PPSDate.Month.ToString() + "/" + NursingHome.PPSDate.Year.ToString(),NursingHome.Country});
+            dataGridView1.Rows[row].Tag = row;
         }
         #endregion DataGridFilling
         #endregion Methods
@@ -183,7 +184,7 @@ namespace HALT.GUI
             {
                 // With no current row, a row past the end of the list, or no handler attached, the
                 // catch closes the form without reporting a selection.
-                SearchNursingHomeEventArgs myargs = new SearchNursingHomeEventArgs((HALT.BO.NursingHome)NursingHomelist[dataGridView1.CurrentRow.Index]);
+                SearchNursingHomeEventArgs myargs = new SearchNursingHomeEventArgs((HALT.BO.NursingHome)NursingHomelist[(int)dataGridView1.CurrentRow.Tag]);
                 SearchNursingHomeEvent(this, myargs);
                 this.Close();
             }
@@ -208,7 +209,7 @@ namespace HALT.GUI
             try
             {
                 // Same selection path as the Accept button.
-                SearchNursingHomeEventArgs myargs = new SearchNursingHomeEventArgs((HALT.BO.NursingHome)NursingHomelist[dataGridView1.CurrentRow.Index]);
+                SearchNursingHomeEventArgs myargs = new SearchNursingHomeEventArgs((HALT.BO.NursingHome)NursingHomelist[(int)dataGridView1.CurrentRow.Tag]);
                 SearchNursingHomeEvent(this, myargs);
                 this.Close();
             }
