@@ -832,9 +832,7 @@ namespace HALT_NC
 
 				//getting destination folder for Installation Package Archive
 				string directoryname_install_package_arch = "Distribuable_Halt_Installation_Archive";
-				this.folderBrowserDialog_arch.ShowDialog();
-				// An empty SelectedPath means the folder dialog was cancelled, and nothing is
-				// built.
+				if (this.folderBrowserDialog_arch.ShowDialog() != DialogResult.OK) return;
 				if (this.folderBrowserDialog_arch.SelectedPath != "")
 				{
 					//init directory for distribuable NC
@@ -906,7 +904,7 @@ namespace HALT_NC
 		{
 			//Open the dialog box to select Zip file
 			openFileDialog_arch.Filter = "zip files (*.zip)|*.zip";
-			openFileDialog_arch.ShowDialog();
+			if (openFileDialog_arch.ShowDialog() != DialogResult.OK) return;
 			string ZipFile = openFileDialog_arch.FileName;
 
 			//there is any file opened
@@ -983,7 +981,7 @@ namespace HALT_NC
 			string export_path = Application.StartupPath + "\\temp\\HALT.mdb";
 
 			//Dialog box to select directory for export
-			this.folderBrowserDialog_arch.ShowDialog();
+			if (this.folderBrowserDialog_arch.ShowDialog() != DialogResult.OK) return;
 			// The zip path is built before the selection is checked. With an empty SelectedPath it
 			// is not used, because the test below skips everything.
 			source_zip_db = this.folderBrowserDialog_arch.SelectedPath + "\\HALTNationalCentreDatabase.zip";
@@ -997,10 +995,8 @@ namespace HALT_NC
 				{
 					//creation du repository temp pour la base exportable, suppression des infos(reference etc..)
 					System.IO.Directory.CreateDirectory(Application.StartupPath + "\\temp");
-					// File.Copy is called without overwrite, so it throws if temp\HALT.mdb is
-					// still present. The temp folder is deleted at the end of each successful
-					// export.
-					System.IO.File.Copy(source_db, export_path);
+					// File.Copy overwrites a temp\HALT.mdb left behind by an export that failed.
+					System.IO.File.Copy(source_db, export_path, true);
 					//delete all traductions in temp base
 					HALT.TraductionModule.BO.Factory.DeleteAllTraductions(export_path);
 					HALT.BO.ATCCode.DeleteAll(export_path);
@@ -1028,7 +1024,7 @@ namespace HALT_NC
 						System.IO.File.Delete(source_zip_db);
 						//creation du repository temp pour la base exportable, suppression des infos(reference etc..)
 						System.IO.Directory.CreateDirectory(Application.StartupPath + "\\temp");
-						System.IO.File.Copy(source_db, export_path);
+						System.IO.File.Copy(source_db, export_path, true);
 						//delete all traductions in temp base
 						HALT.TraductionModule.BO.Factory.DeleteAllTraductions(export_path);
 						HALT.BO.ATCCode.DeleteAll(export_path);
