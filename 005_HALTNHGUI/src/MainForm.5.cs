@@ -90,7 +90,7 @@ namespace HALT_NH.GUI
 
         /// <summary>
         /// Keys not registered in SoftwareTraductionsControls are ignored. An entry holding more
-        /// than one value is cast to a ComboBox and all its values are appended. A single value
+        /// than one value is cast to a ComboBox whose items are replaced by its values. A single value
         /// becomes the menu item's text.
         /// </summary>
         public void UpdateLanguage(Hashtable SoftwareTraductions)
@@ -102,6 +102,7 @@ namespace HALT_NH.GUI
                     if (((ArrayList)entry.Value).Count > 1)
                     {
                         ComboBox combo = (ComboBox)SoftwareTraductionsControls[entry.Key];
+                        combo.Items.Clear();
                         foreach (string value in (ArrayList)entry.Value)
                         {
                             combo.Items.Add(value.ToString());
