@@ -47,13 +47,19 @@ namespace HALT_NH.GUI
         /// </summary>
         private void ExportToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (NursingHome == null) return;
             string pathSource = System.Windows.Forms.Application.StartupPath + @"\HALT.mdb";
             string pathCopy;
             string pathTemporary = System.Windows.Forms.Application.StartupPath + @"\temp\HALT.mdb";
 
-            folderBrowserDialog_arch.ShowDialog();
+            if (folderBrowserDialog_arch.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             pathCopy = folderBrowserDialog_arch.SelectedPath + @"\" + NursingHome.LTCFID + "." + NursingHome.Name + ".HALTDatabaseExport.zip";
 
+            try
+            {
             // An empty SelectedPath means no folder was chosen, and nothing is written.
             if (folderBrowserDialog_arch.SelectedPath != "")
             {
@@ -110,6 +116,18 @@ namespace HALT_NH.GUI
 
                         System.IO.Directory.Delete(System.Windows.Forms.Application.StartupPath + @"\temp", true);
                     }
+                }
+            }
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (System.IO.Directory.Exists(System.Windows.Forms.Application.StartupPath + @"\temp"))
+                {
+                    System.IO.Directory.Delete(System.Windows.Forms.Application.StartupPath + @"\temp", true);
                 }
             }
         }
