@@ -507,14 +507,13 @@ namespace HALT_NH.GUI
         /// </summary>
         private void ExportToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (NursingHome == null) return;
             string pathDatabase = Application.StartupPath + @"\HALT.mdb";
             string destinationpath;
             string pathTemp = Application.StartupPath + @"\temp\HALT.mdb";
 
-            folderBrowserDialog_arch.ShowDialog();
+            if (folderBrowserDialog_arch.ShowDialog() != DialogResult.OK) return;
             destinationpath = folderBrowserDialog_arch.SelectedPath + @"\" + NursingHome.LTCFID + "." + NursingHome.Name + ".HALTDatabaseExport.zip";
-            // SelectedPath is empty when the dialog is cancelled. The path built above is then
-            // never used.
             if (folderBrowserDialog_arch.SelectedPath != "")
             {
                 if (!File.Exists(destinationpath))
@@ -522,7 +521,7 @@ namespace HALT_NH.GUI
                     Directory.CreateDirectory(Application.StartupPath + @"\temp");
                     // Everything is deleted from the copy in the temp folder, so the live HALT.mdb
                     // keeps its translations and ATC codes.
-                    File.Copy(pathDatabase, pathTemp);
+                    File.Copy(pathDatabase, pathTemp, true);
                     HALT.TraductionModule.BO.Factory.DeleteAllTraductions(pathTemp);
                     HALT.BO.ATCCode.DeleteAll(pathTemp);
 
@@ -545,7 +544,7 @@ namespace HALT_NH.GUI
                     {
                         File.Delete(destinationpath);
                         Directory.CreateDirectory(Application.StartupPath + @"\temp");
-                        File.Copy(pathDatabase, pathTemp);
+                        File.Copy(pathDatabase, pathTemp, true);
                         HALT.TraductionModule.BO.Factory.DeleteAllTraductions(pathTemp);
                         HALT.BO.ATCCode.DeleteAll(pathTemp);
 
