@@ -89,6 +89,16 @@ namespace HALT.Tests
                 AddFacility(main, 9202, "Birch House");
                 ChooseFacility(main, 9201);
                 Assert.Contains("Alder House - Ltcf Id : 9201", Status(main));
+                // Sorted by code, largest first, the grid hands over the row chosen.
+                Ui.NcDialogs(() => Ui.Click(main, "modifyToolStripMenuItem"), search =>
+                {
+                    DataGridView grid = Ui.Get<DataGridView>(search, "dataGridView1");
+                    grid.Sort(grid.Columns[1], System.ComponentModel.ListSortDirection.Descending);
+                    grid.CurrentCell = Row(grid, 1, "9202").Cells[0];
+                    Ui.Click(search, "BtnAccept");
+                });
+                Assert.Contains("Birch House - Ltcf Id : 9202", Status(main));
+                ChooseFacility(main, 9201);
 
                 Ui.NcDialogs(() => Ui.Click(main, "FillInToolStripMenuItem"));
                 Assert.Equal("9201", Ui.Get<TextBox>(Ui.Get<HALT.GUI.Institutional>(main, "institutional"), "PPS_num").Text);
@@ -151,6 +161,8 @@ namespace HALT.Tests
             {
                 string said = Import(main, LtcfExport(dir, 9401, "Dogwood House", true, 1, 40), Ui.NcAnswer(DialogResult.OK));
                 Assert.Contains("Operation succeeded", said);
+                // Cancelling the file chooser imports nothing, though a file was chosen before.
+                Ui.NcDialogs(() => Ui.Click(main, "importNHDatabaseToolStripMenuItem"), Ui.NcAnswer(DialogResult.Cancel));
                 Assert.Equal("Dogwood House", Scalar("SELECT name FROM LTCF_List WHERE id = 9401"));
                 Assert.Equal(40L, Long("SELECT gi07 FROM PPS_Institution WHERE ltcf_id = 9401"));
                 Assert.Equal("R1", Scalar("SELECT resident_id_free FROM PPS_Resident_ResidentData WHERE ltcf_id = 9401"));

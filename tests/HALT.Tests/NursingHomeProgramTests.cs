@@ -166,8 +166,12 @@ namespace HALT.Tests
                 HALT.GUI.Resident form = Ui.Child<HALT.GUI.Resident>(main);
                 Ui.Set(form, "RESIDENT_ID_FREE", tag);
                 Ui.Set(form, "RD02", "1931");
-                Ui.Check(form, "RD01_2", "RD03_2", "RD04_1", "RD05_2", "RD06_1", "RD07_2", "RD08_1", "RD09_2", "RD10_2", "RD11_1", "RD12_3");
                 Ui.Dialogs(() => Ui.Check(form, "RD15_1"), Ui.Say(DialogResult.OK));
+                // Saving on close waits for the Part 1 answers.
+                string said = Ui.Dialogs(() => form.Close(), Ui.Say(DialogResult.Yes), Ui.Say(DialogResult.OK));
+                Assert.Contains("Please don't forget \"Gender\"", said);
+                Assert.False(form.IsDisposed);
+                Ui.Check(form, "RD01_2", "RD03_2", "RD04_1", "RD05_2", "RD06_1", "RD07_2", "RD08_1", "RD09_2", "RD10_2", "RD11_1", "RD12_3");
                 Ui.Check(form, "UTI01", "COLD01");
                 Ui.Set(form, "OI01", "Shingles");
                 AddTreatment(form, "Nitrofurantoin", "ESCHERICHIA COLI");
@@ -220,6 +224,9 @@ namespace HALT.Tests
             try
             {
                 SaveInstitutional(37);
+                // A copy left in temp by an export that failed does not stop this one.
+                Directory.CreateDirectory(Path.Combine(Application.StartupPath, "temp"));
+                File.WriteAllText(Path.Combine(Application.StartupPath, "temp", "HALT.mdb"), "left behind");
                 string said = Ui.Dialogs(() => Ui.Click(main, "ExportToolStripMenuItem"), ChooseFolder(main, folder), Ui.Say(DialogResult.OK));
 
                 Assert.Contains("Database compressed", said);
@@ -248,6 +255,8 @@ namespace HALT.Tests
             {
                 Ui.Dialogs(() => Ui.Click(main, "ExportToolStripMenuItem"), ChooseFolder(main, folder), Ui.Say(DialogResult.OK));
                 File.WriteAllText(file, "earlier export");
+                // Cancelling the folder chooser exports nothing, though a folder was chosen before.
+                Ui.Dialogs(() => Ui.Click(main, "ExportToolStripMenuItem"), Ui.Say(DialogResult.Cancel));
 
                 string said = Ui.Dialogs(() => Ui.Click(main, "ExportToolStripMenuItem"), ChooseFolder(main, folder), Ui.Say(DialogResult.No));
                 Assert.Contains("Do you want to erase this file", said);
