@@ -45,20 +45,22 @@ namespace HALT.DA
                 // The database is found relative to the executable's folder, so the working
                 // directory does not matter.
                 string database = Application.StartupPath + @"\HALT.mdb";
-                OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;");
-                oleDbConnection.Open();
-                OleDbCommand cmd = new OleDbCommand("InsertResidentSignsAndSymptoms_UFE", oleDbConnection);
-                cmd.CommandType = CommandType.StoredProcedure;
-                // Jet OLE DB binds parameters by position and not by name, so this order must
-                // match the stored query's parameter order. Taking .Date sends the study day with
-                // the time cut to midnight.
-                cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
-                cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
-                cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
-                // The short fields are bound as 8-bit TinyInt, so their values must fit in a
-                // single byte.
-                cmd.Parameters.Add("@fever01", OleDbType.TinyInt).Value = FEVER01;
-                cmd.ExecuteNonQuery();
+                using (OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;"))
+                {
+                    oleDbConnection.Open();
+                    OleDbCommand cmd = new OleDbCommand("InsertResidentSignsAndSymptoms_UFE", oleDbConnection);
+                    cmd.CommandType = CommandType.StoredProcedure;
+                    // Jet OLE DB binds parameters by position and not by name, so this order must
+                    // match the stored query's parameter order. Taking .Date sends the study day with
+                    // the time cut to midnight.
+                    cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
+                    cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
+                    cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
+                    // The short fields are bound as 8-bit TinyInt, so their values must fit in a
+                    // single byte.
+                    cmd.Parameters.Add("@fever01", OleDbType.TinyInt).Value = FEVER01;
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch(Exception ex)
             {
@@ -71,15 +73,17 @@ namespace HALT.DA
             try
             {
                 string database = Application.StartupPath + @"\HALT.mdb";
-                OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;");
-                oleDbConnection.Open();
-                OleDbCommand cmd = new OleDbCommand("UpdateResidentSignsAndSymptoms_UFE", oleDbConnection);
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
-                cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
-                cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
-                cmd.Parameters.Add("@fever01", OleDbType.TinyInt).Value = FEVER01;
-                cmd.ExecuteNonQuery();
+                using (OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=" + database + ";" + "Jet OLEDB:Database Password=DB_PASSWORD;"))
+                {
+                    oleDbConnection.Open();
+                    OleDbCommand cmd = new OleDbCommand("UpdateResidentSignsAndSymptoms_UFE", oleDbConnection);
+                    cmd.CommandType = CommandType.StoredProcedure;
+                    cmd.Parameters.Add("@pps_date", OleDbType.Date).Value = PPSDate.PPSStudyDate.Date;
+                    cmd.Parameters.Add("@ltcf_id", OleDbType.Integer).Value = this.NursingHome.LTCFID;
+                    cmd.Parameters.Add("@resident_id", OleDbType.Integer).Value = this.Resident.ResidentID;
+                    cmd.Parameters.Add("@fever01", OleDbType.TinyInt).Value = FEVER01;
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch(Exception ex)
             {
