@@ -3,7 +3,7 @@
 -- HALT_LTCF.exe (006_HALTNHGUI MainForm) reads its default language, 'English - eng', from this table:
 -- rows of Location 'Resident' go to the Resident form (Resident.cs UpdateLanguage) and to the
 -- antimicrobial treatment dialog it opens (AntibioticTreatment.cs UpdateLanguage), rows of Location
--- 'Institutional' go to the Institutional form (Institutional.3.cs UpdateLanguage), rows of Location
+-- 'Institutional' go to the Institutional form (Institutional.Lifecycle.cs UpdateLanguage), rows of Location
 -- 'Software' go to the main menu (MainForm.cs UpdateLanguage), so choosing English again after another
 -- language gives the menu items back their designer texts.
 -- For the nursing-home user those forms first blank the Text of every control they register for
@@ -256,7 +256,7 @@ INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('R
 INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('RES03_2', 'English - eng', 'Specific resistance 1 (see code list with microorganisms)', 'Resident');
 INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('RES03_4', 'English - eng', 'Unknown resistance', 'Resident');
 
--- Institutional form (Institutional.2.cs / Institutional.3.cs) ----------------------------------------
+-- Institutional form (Institutional.Designer.cs / Institutional.Lifecycle.cs) ----------------------------------------
 -- A - General Information
 INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('InstitutionalTabA', 'English - eng', 'A - General Information', 'Institutional');
 INSERT INTO Traductions (ControlName, Language, Traduction, Location) VALUES ('LblPPSStudyDate', 'English - eng', 'Date of the survey in your facility:', 'Institutional');

@@ -86,7 +86,7 @@ namespace HALT.Tests
             Institutional.GetInstance(renamed, new PointPrevalenceStudy(picked)); // no InstitutionalException
         }
 
-        // ---- 2. Institutional questionnaire (GUI/Institutional.3.cs SaveChanges and Initialise) ----
+        // ---- 2. Institutional questionnaire (GUI/Institutional.Lifecycle.cs SaveChanges and Initialise) ----
 
         [Fact]
         public void InstitutionalAnswersAreReadBackAndAnUpdateReplacesThem()
