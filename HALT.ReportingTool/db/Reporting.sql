@@ -1,4 +1,4 @@
--- Saved queries of the survey report (003_HALTReportingToolDA/src/Report.cs), applied after 002_HALT/db/HALT.sql.
+-- Saved queries of the survey report (HALT.ReportingTool/src/Report.cs), applied after HALT/db/HALT.sql.
 -- Each one takes ? = ltcf_id, then ? = pps_date (the survey date at midnight) and returns one value in
 -- column 0 of its first row; Report shows no row or NULL as 0.
 -- Codes, as the forms store them: yes/no answers 1 = yes (0 or -1 = no / not answered); number boxes -1 =

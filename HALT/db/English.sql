@@ -1,6 +1,6 @@
 -- English captions and list items of the nursing-home program's forms, for the table Traductions.
 --
--- HALT_LTCF.exe (006_HALTNHGUI MainForm) reads its default language, 'English - eng', from this table:
+-- HALT_LTCF.exe (HALT_LTCF/src/MainForm.cs) reads its default language, 'English - eng', from this table:
 -- rows of Location 'Resident' go to the Resident form (Resident.cs UpdateLanguage) and to the
 -- antimicrobial treatment dialog it opens (AntibioticTreatment.cs UpdateLanguage), rows of Location
 -- 'Institutional' go to the Institutional form (Institutional.Lifecycle.cs UpdateLanguage), rows of Location
