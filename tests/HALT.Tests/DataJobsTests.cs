@@ -30,7 +30,7 @@ namespace HALT.Tests
             "PPS_Resident_SignsAndSymptoms_UFE", "PPS_Resident_SignsAndSymptoms_UTI",
         };
 
-        // ---- 1. Register the facility (GUI/LTCFID.cs LTCFBT_Click, then MainForm's login) ----
+        // ---- Register the facility (GUI/LTCFID.cs LTCFBT_Click, then MainForm's login) ----
 
         [Fact]
         public void RegisteredFacilityAndItsSurveyDateAreReadBack()
@@ -86,7 +86,7 @@ namespace HALT.Tests
             Institutional.GetInstance(renamed, new PointPrevalenceStudy(picked)); // no InstitutionalException
         }
 
-        // ---- 2. Institutional questionnaire (GUI/Institutional.Lifecycle.cs SaveChanges and Initialise) ----
+        // ---- Institutional questionnaire (GUI/Institutional.Lifecycle.cs SaveChanges and Initialise) ----
 
         [Fact]
         public void InstitutionalAnswersAreReadBackAndAnUpdateReplacesThem()
@@ -114,7 +114,7 @@ namespace HALT.Tests
             Assert.Throws<InstitutionalException>(() => Institutional.GetInstance(new NursingHome(8202), new PointPrevalenceStudy(Survey)));
         }
 
-        // ---- 3. Residents (GUI/Resident.cs SaveChanges, GUI/SearchResident.cs) ----
+        // ---- Residents (GUI/Resident.cs SaveChanges, GUI/SearchResident.cs) ----
 
         [Fact]
         public void ASavedResidentIsLoadedBackWithAllItsData()
@@ -197,7 +197,7 @@ namespace HALT.Tests
             Assert.Equal(3, (int)new Resident(home, pps).ResidentID);
         }
 
-        // ---- 4. Translations (HALT_NC MainForm's workbook import; the programs' language menus; the export) ----
+        // ---- Translations (HALT_NC MainForm's workbook import; the programs' language menus; the export) ----
 
         [Fact]
         public void ImportedTranslationsAreListedSelectedByPlaceAndDeleted()
@@ -244,7 +244,7 @@ namespace HALT.Tests
             Assert.Empty(Traductions.SelectSoftwareTraductions(language));
         }
 
-        // ---- 5. ATC codes (GUI/AntibioticTreatment.cs's list; the export) ----
+        // ---- ATC codes (GUI/AntibioticTreatment.cs's list; the export) ----
 
         [Fact]
         public void AtcCodesAreListedAndDroppedFromAnExportCopyOnly()

@@ -23,7 +23,7 @@ namespace HALT.Tests
     {
         static readonly DateTime Survey = new DateTime(2024, 3, 5);
 
-        // 1. Start and login
+        // Start and login
         [Fact]
         public void NcUserUnlocksTheProgramAndLtcfUserDoesNot()
         {
@@ -54,7 +54,7 @@ namespace HALT.Tests
             }
         }
 
-        // 1. The login form is built at the start, hidden: it must not hold the mouse, or the
+        // The login form is built at the start, hidden: it must not hold the mouse, or the
         // first click anywhere presses its Enter button ("Login or Password failed...") instead of
         // reaching the window under the mouse, such as the Welcome window's Login button.
         [Fact]
@@ -73,7 +73,7 @@ namespace HALT.Tests
             }
         }
 
-        // 2. Data > LTCF Name/Code > Add new and > Search/Modify
+        // Data > LTCF Name/Code > Add new and > Search/Modify
         [Fact]
         public void AddedFacilityIsListedAndTheChosenOneBecomesCurrent()
         {
@@ -109,7 +109,7 @@ namespace HALT.Tests
             }
         }
 
-        // 3. The institutional and resident forms of the current facility
+        // The institutional and resident forms of the current facility
         [Fact]
         public void InstitutionalAndResidentAnswersAreSavedForTheCurrentFacility()
         {
@@ -150,7 +150,7 @@ namespace HALT.Tests
             }
         }
 
-        // 4. Import LTCF Database
+        // Import LTCF Database
         [Fact]
         public void ImportedLtcfExportIsInTheDatabaseAndAReimportAsksBeforeReplacing()
         {
@@ -190,7 +190,7 @@ namespace HALT.Tests
             }
         }
 
-        // 4. An archive entry may not write outside the import's temp folder.
+        // An archive entry may not write outside the import's temp folder.
         [Fact]
         public void ArchiveEntryClimbingOutOfTheTempFolderIsRefused()
         {
@@ -223,7 +223,7 @@ namespace HALT.Tests
             }
         }
 
-        // 5. Export NC Database
+        // Export NC Database
         [Fact]
         public void NcExportHoldsTheDatabaseWithoutTranslationsAndAtcCodes()
         {
@@ -248,7 +248,7 @@ namespace HALT.Tests
             }
         }
 
-        // 5. An export into a folder that already holds one asks first: No keeps it, Yes replaces it.
+        // An export into a folder that already holds one asks first: No keeps it, Yes replaces it.
         [Fact]
         public void NcExportAsksBeforeReplacingAnEarlierExport()
         {
@@ -272,7 +272,7 @@ namespace HALT.Tests
             }
         }
 
-        // 6. Data Controller > Institutional and > Resident
+        // Data Controller > Institutional and > Resident
         [Fact]
         public void DataControllerGridsShowTheImportedFacility()
         {
@@ -303,7 +303,7 @@ namespace HALT.Tests
             }
         }
 
-        // 7. Reports > View Report
+        // Reports > View Report
         [Fact]
         public void ReportShowsTheCurrentFacility()
         {
@@ -329,7 +329,7 @@ namespace HALT.Tests
             }
         }
 
-        // 8. Tools > Translation Service > Insert translations to database
+        // Tools > Translation Service > Insert translations to database
         [Fact]
         public void TranslationWorkbookFillsTraductionsAndReloadingItsLanguageAsks()
         {
@@ -361,7 +361,7 @@ namespace HALT.Tests
             }
         }
 
-        // 9. Tools > Archive Service > Make LTCF Archive Application
+        // Tools > Archive Service > Make LTCF Archive Application
         [Fact]
         public void ArchiveApplicationHoldsTheLtcfProgramAndAnEmptiedDatabaseThatStarts()
         {
@@ -411,7 +411,7 @@ namespace HALT.Tests
             }
         }
 
-        // 10. Help > Halt Help, the Window menu and Application > Quit, in the program's own loop.
+        // Help > Halt Help, the Window menu and Application > Quit, in the program's own loop.
         [Fact]
         public void HelpOpensWindowMenuArrangesAndQuitEnds()
         {
