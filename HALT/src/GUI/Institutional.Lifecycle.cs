@@ -17,7 +17,6 @@ namespace HALT.GUI
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		private System.Collections.Hashtable InstitutionalTraductionsControls = new System.Collections.Hashtable();
-		private bool saveFailed = false;
 
 		public event InstitutionalEventHandler InstitutionalClose;
 		
@@ -426,7 +425,8 @@ namespace HALT.GUI
 
 		/// <summary>
 		/// The question is asked on every close, whether or not anything was edited. Yes saves and
-		/// then lets the form close, Cancel keeps it open, and No closes it without saving.
+		/// then lets the form close unless the save failed, Cancel keeps it open, and No closes it
+		/// without saving.
 		/// </summary>
 		private void Institutional_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
@@ -437,9 +437,7 @@ namespace HALT.GUI
 			// so the edits stay on the form.
 			if(iReturn == DialogResult.Yes) 
 			{
-				saveFailed = false;
-				this.SaveChanges();
-				if(saveFailed)
+				if(!this.SaveChanges())
 					e.Cancel = true;
 			}
 			else if(iReturn == DialogResult.Cancel)
@@ -448,7 +446,10 @@ namespace HALT.GUI
 				return;
 		}
 
-		public void SaveChanges()
+		/// <summary>
+		/// Returns false when the write failed; the error has then been shown.
+		/// </summary>
+		public bool SaveChanges()
 		{	
 			// A null _Institutional means Initialise found no stored record for this facility and
 			// date. A new record is therefore built and inserted rather than updated.
@@ -471,7 +472,7 @@ namespace HALT.GUI
 				{
 					MessageBox.Show(e.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
 					_Institutional = null;
-					saveFailed = true;
+					return false;
 				}
 			} 
 			else 
@@ -484,9 +485,10 @@ namespace HALT.GUI
 				catch(Exception e) 
 				{
 					MessageBox.Show(e.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
-					saveFailed = true;
+					return false;
 				}
 			}
+			return true;
 		}
 		
 		public void UpdateLanguage(Hashtable Traductions)

@@ -20,7 +20,6 @@ namespace HALT.GUI
         private ArrayList Links;
         private ArrayList Infections;
         private HALT.BO.User _User;
-        private bool saveFailed = false;
         private NumericTextBox RD02;
         private IContainer components = null;
         private GroupBox ResidentGroupBox;
@@ -256,14 +255,11 @@ namespace HALT.GUI
                     MessageBox.Show("Please don't forget Resident Data-> Part 2 :\n-Receives an antibiotic therapy\n-Presents signs/symptoms of an infection\n-Both ab and signs/symptoms of infection", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     e.Cancel = true;
                 }
-                else
+                // SaveChanges catches its own errors and shows them. A failed write cancels the
+                // close so the edits stay on the form.
+                else if (!this.SaveChanges())
                 {
-                    // SaveChanges catches its own errors and shows them. A failed write cancels the
-                    // close so the edits stay on the form.
-                    this.saveFailed = false;
-                    this.SaveChanges();
-                    if (this.saveFailed)
-                        e.Cancel = true;
+                    e.Cancel = true;
                 }
             }
             else if (result == DialogResult.Cancel)
@@ -272,8 +268,12 @@ namespace HALT.GUI
             }
         }
 
-        public void SaveChanges()
+        /// <summary>
+        /// Returns false when a write failed; the error has then been shown.
+        /// </summary>
+        public bool SaveChanges()
         {
+            bool saved = true;
             // A null _Resident means the form was opened for a new resident. The record is built
             // from the study context and inserted; otherwise the loaded one is updated in place.
             if (this._Resident == null)
@@ -363,7 +363,7 @@ namespace HALT.GUI
                 catch (Exception exception)
                 {
                     MessageBox.Show(exception.Message, "Errror", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    this.saveFailed = true;
+                    saved = false;
                 }
                 try
                 {
@@ -374,7 +374,7 @@ namespace HALT.GUI
                 catch (Exception exception2)
                 {
                     MessageBox.Show(exception2.Message, "Errror", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    this.saveFailed = true;
+                    saved = false;
                 }
             }
             else
@@ -459,7 +459,7 @@ namespace HALT.GUI
                 catch (Exception exception3)
                 {
                     MessageBox.Show(exception3.Message, "Errror", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    this.saveFailed = true;
+                    saved = false;
                 }
                 try
                 {
@@ -468,9 +468,10 @@ namespace HALT.GUI
                 catch (Exception exception4)
                 {
                     MessageBox.Show(exception4.Message, "Errror", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    this.saveFailed = true;
+                    saved = false;
                 }
             }
+            return saved;
         }
 
         /// <summary>
