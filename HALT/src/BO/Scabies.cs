@@ -5,18 +5,14 @@ namespace HALT.BO
     /// </summary>
     public class Scabies : Skin
     {
-        #region Private fields
-        private byte _SCAB01;
-        #endregion
-
         #region Public Properties
         /// <summary>
-        /// This is the only field Scabies adds to Skin. Any byte value is stored as given.
+        /// Skin's SCAB01 seen as a byte, so that Insert and Update save what is set here.
         /// </summary>
         public byte SCAB01
         {
             get { return (byte)base.SCAB01; }
-            set { _SCAB01 = value; base.SCAB01 = value; }
+            set { base.SCAB01 = value; }
         }
         #endregion
     }
