@@ -42,11 +42,11 @@ namespace HALT.BO
 
         #region private fields
 
-        public const string _LTCFLogin = "LTCFUser";
-        public const string _NCLogin = "NCUser";
+        public static readonly string _LTCFLogin = Properties.Settings.Default.LTCFLogin;
+        public static readonly string _NCLogin = Properties.Settings.Default.NCLogin;
 
-        public const string _LTCFPassword = "<ltcf-password>";
-        public const string _NCPassword = "<nc-password>";
+        public static readonly string _LTCFPassword = Properties.Settings.Default.LTCFPassword;
+        public static readonly string _NCPassword = Properties.Settings.Default.NCPassword;
 
 
         private bool _UserIsLTCF;

@@ -22,5 +22,41 @@ namespace HALT.Properties {
                 return ((string)(this["HALTConnectionString"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("LTCFUser")]
+        public string LTCFLogin {
+            get {
+                return ((string)(this["LTCFLogin"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("NCUser")]
+        public string NCLogin {
+            get {
+                return ((string)(this["NCLogin"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<ltcf-password>")]
+        public string LTCFPassword {
+            get {
+                return ((string)(this["LTCFPassword"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<nc-password>")]
+        public string NCPassword {
+            get {
+                return ((string)(this["NCPassword"]));
+            }
+        }
     }
 }
