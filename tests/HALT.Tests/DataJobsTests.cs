@@ -158,6 +158,26 @@ namespace HALT.Tests
             Assert.Equal(Answers(resident.LastABTreatmentList), Answers(loaded.ABTreatmentList));
             Assert.Equal("ESCCOL 2 Amoxicillin 1, PSEAER 0 Ciprofloxacin 2", Organisms(loaded.ABTreatmentList));
             Assert.Equal(Answers(signs), Answers(loaded.InfectionsList));
+
+            // The kinds that AntibioticsInfectionsList names save, through their base's Update,
+            // the answers set on them under their own types.
+            short answer = 40;
+            foreach (object kind in new object[] { new C_ST_W(), new FSI(), new HS_HZ(), new Scabies(), new CCS_P(), new P_OLRTI(), new CONJ(), new EI(), new M_PI(), new Sinusit() })
+            {
+                Type type = kind.GetType();
+                type.GetProperty("NursingHome").SetValue(kind, resident.NursingHome);
+                type.GetProperty("PPSDate").SetValue(kind, resident.PointPrevalenceStudy);
+                type.GetProperty("Resident").SetValue(kind, resident);
+                PropertyInfo[] own = type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .Where(p => type.BaseType.GetProperty(p.Name) != null).ToArray();
+                foreach (PropertyInfo p in own)
+                    p.SetValue(kind, Convert.ChangeType(answer++, p.PropertyType));
+                Save(new ArrayList { kind }, "Update");
+
+                object saved = Factory.ResidentCollection(home).Cast<Resident>().Single().InfectionsList.Cast<object>().Single(i => i.GetType() == type.BaseType);
+                foreach (PropertyInfo p in own)
+                    Assert.Equal(type.Name + "." + p.Name + "=" + p.GetValue(kind), type.Name + "." + p.Name + "=" + type.BaseType.GetProperty(p.Name).GetValue(saved));
+            }
         }
 
         [Fact]

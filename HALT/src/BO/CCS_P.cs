@@ -1,23 +1,20 @@
 namespace HALT.BO
 {
 	/// <summary>
-	/// Adds two short-coded fields to those inherited from RTI.
+	/// RTI's COLD01 and FLU01, so that Insert and Update save what is set here.
 	/// </summary>
 	public class CCS_P : RTI
 	{
-		private short _COLD01;
-		private short _FLU01;
-
 		public short COLD01
 		{
 			get
 			{
-				return _COLD01;
+				return base.COLD01;
 			}
 
 			set
 			{
-				_COLD01 = value;
+				base.COLD01 = value;
 			}
 		}
 
@@ -25,12 +22,12 @@ namespace HALT.BO
 		{
 			get
 			{
-				return _FLU01;
+				return base.FLU01;
 			}
 
 			set
 			{
-				_FLU01 = value;
+				base.FLU01 = value;
 			}
 		}
 

@@ -1,25 +1,21 @@
 namespace HALT.BO
 {
 	/// <summary>
-	/// Adds two byte-coded fields to those inherited from Skin.
+	/// Skin's SKIN01 and SKIN03 seen as bytes, so that Insert and Update save what is set here.
 	/// </summary>
 	public class C_ST_W : Skin
 	{
-
-		private byte _SKIN01;
-		private byte _SKIN03;
-
 
 		public byte SKIN01
 		{
 			get
 			{
-				return _SKIN01;
+				return (byte)base.SKIN01;
 			}
 
 			set
 			{
-				_SKIN01 = value;
+				base.SKIN01 = value;
 
 			}
 
@@ -29,11 +25,11 @@ namespace HALT.BO
 		{
 			get
 			{
-				return _SKIN03;
+				return (byte)base.SKIN03;
 			}
 			set
 			{
-				_SKIN03 = value;
+				base.SKIN03 = value;
 			}
 
 		}

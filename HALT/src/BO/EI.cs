@@ -1,23 +1,22 @@
 namespace HALT.BO
 {
 	/// <summary>
-	/// Adds two byte-coded fields to those inherited from ORL.
+	/// ORL's EAR01 seen as a byte, so that Insert and Update save it, and a byte-coded ORL05.
 	/// </summary>
 	public class EI : ORL
 	{
-		private byte _EAR01;
 		private byte _ORL05;
 
 		public byte EAR01
 		{
 			get
 			{
-				return _EAR01;
+				return (byte)base.EAR01;
 			}
 
 			set
 			{
-				_EAR01 = value;
+				base.EAR01 = value;
 
 			}
 

@@ -8,17 +8,16 @@ using System.Data.SqlClient;
 namespace HALT.BO
 {
     /// <summary>
-    /// Survey answers for the FSI skin section; adds one byte answer to what Skin already holds.
+    /// Survey answers for the FSI skin section; sees Skin's FUNG01 as a byte, so that Insert and
+    /// Update save what is set here.
     /// </summary>
     public class FSI : Skin
     {
 
-        private byte _FUNG01;
-
         public byte FUNG01
         {
-            get { return _FUNG01; }
-            set { _FUNG01 = value; }
+            get { return (byte)base.FUNG01; }
+            set { base.FUNG01 = value; }
         }
     }
 }

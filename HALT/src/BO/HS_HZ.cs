@@ -1,15 +1,14 @@
 namespace HALT.BO
 {
     /// <summary>
-    /// Skin subtype with a single byte field, stored as given.
+    /// Skin subtype that sees Skin's HERPES01 as a byte, so that Insert and Update save what is set here.
     /// </summary>
     public class HS_HZ : Skin
     {
-        private byte _HERPES01;
         public byte HERPES01
         {
-            get { return _HERPES01; }
-            set { _HERPES01 = value; }
+            get { return (byte)base.HERPES01; }
+            set { base.HERPES01 = value; }
         }
     }
 }

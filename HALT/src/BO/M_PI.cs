@@ -5,18 +5,14 @@ namespace HALT.BO
     /// </summary>
     public class M_PI : ORL
     {
-        #region Private fields
-        private byte _MOUTH01;
-        #endregion
-
         #region Public Properties
         /// <summary>
-        /// This is the only field M_PI adds to ORL. Any byte value is stored as given.
+        /// ORL's MOUTH01 seen as a byte, so that Insert and Update save what is set here.
         /// </summary>
         public byte MOUTH01
         {
-            get { return _MOUTH01; }
-            set { _MOUTH01 = value; }
+            get { return (byte)base.MOUTH01; }
+            set { base.MOUTH01 = value; }
         }
         #endregion
     }

@@ -1,22 +1,19 @@
 namespace HALT.BO
 {
     /// <summary>
-    /// Adds PNEU01 as a short and LRTI01 as a byte to RTI.
+    /// RTI's PNEU01 as a short and LRTI01 as a byte, so that Insert and Update save what is set here.
     /// </summary>
     public class P_OLRTI : RTI
     {
-        private short _PNEU01;
-        private byte _LRTI01;
-
         public short PNEU01
         {
-            get { return _PNEU01; }
-            set { _PNEU01 = value; }
+            get { return base.PNEU01; }
+            set { base.PNEU01 = value; }
         }
         public byte LRTI01
         {
-            get { return _LRTI01; }
-            set { _LRTI01 = value; }
+            get { return (byte)base.LRTI01; }
+            set { base.LRTI01 = value; }
         }
     }
 }

@@ -2,22 +2,15 @@ namespace HALT.BO
 {
 	public class Sinusit : ORL
 	{
-		#region Fields
-
-		/// <summary>
-		/// This byte field hides the Int16 SINUS01 of ORL; Insert and Update read the base value,
-		/// not this one.
-		/// </summary>
-		private byte _SINUS01;
-		
-		#endregion
-
 		#region Properties
 
+		/// <summary>
+		/// ORL's Int16 SINUS01 seen as a byte, so that Insert and Update save what is set here.
+		/// </summary>
 		public byte SINUS01
 		{
-			get {return _SINUS01;}
-			set { _SINUS01 = value;}
+			get {return (byte)base.SINUS01;}
+			set { base.SINUS01 = value;}
 		}
 		
 		#endregion
