@@ -306,7 +306,7 @@ namespace HALT.DA
 
         /// <summary>
         /// Writes a new resident row. The parameter order follows InsertResidentData: key fields
-        /// first, then ward, free-text ID and the RD values.
+        /// first, then free-text ID, ward and the RD values.
         /// </summary>
         private void InsertDB()
         {
